@@ -1,0 +1,24 @@
+using LegendaryRandomizer.Service.Models;
+
+namespace LegendaryRandomizer.Service.Domain.Schemes
+{
+    /// <summary>
+    /// Solo stays at its default because the constructor never sets it.
+    /// </summary>
+    public class SchemeDarknessFalls : Scheme
+    {
+        public SchemeDarknessFalls()
+        {
+            this.SchemeName = "Darkness Falls";
+            this.Expansion = LegendarySet.Buffy;
+        }
+
+        public override void PlanScheme()
+        {
+            // This scheme only sets a fixed 8 twists.
+            this.gameSettings.SchemeTwists = 8;
+            this.gameSettings.SchemeName = this.SchemeName;
+            this.gameSettings.SchemeExpansion = this.Expansion;
+        }
+    }
+}

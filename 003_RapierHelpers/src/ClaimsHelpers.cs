@@ -1,0 +1,13 @@
+using System.Security.Claims;
+
+namespace Rapier.Helpers
+{
+    public static class ClaimsHelpers
+    {
+        public static string? UserName()
+        {
+            // Returns null when no "preferred_username" claim exists.
+            return ClaimsPrincipal.Current!.Claims.FirstOrDefault(c => c.Type == "preferred_username")?.Value;
+        }
+    }
+}
