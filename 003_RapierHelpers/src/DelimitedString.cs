@@ -14,7 +14,7 @@ namespace Rapier.Helpers
         /// </summary>
         /// <param name="toString">Pipe delimited string.</param>
         /// <returns>List of strings.</returns>
-        public static List<string> StringToList(string toString)
+        public static List<string> StringToList(this string toString)
         {
             // A null input is treated as empty, so the result is a single empty entry, never an
             // empty list.

@@ -1,4 +1,3 @@
-using LegendaryRandomizer.Service.Data.Attributes;
 using Rapier.Helpers;
 
 namespace LegendaryRandomizer.Service.Models;

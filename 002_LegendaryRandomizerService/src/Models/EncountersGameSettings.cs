@@ -1,6 +1,4 @@
-using LegendaryRandomizer.Service.Data.Attributes;
 using LegendaryRandomizer.Service.Data.Entities;
-using LegendaryRandomizer.Service.Data.UOW;
 
 namespace LegendaryRandomizer.Service.Models;
 

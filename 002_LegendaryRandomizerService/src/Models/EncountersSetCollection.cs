@@ -1,4 +1,3 @@
-using LegendaryRandomizer.Service.Data.Attributes;
 
 namespace LegendaryRandomizer.Service.Models;
 

@@ -1,5 +1,3 @@
-using LegendaryRandomizer.Service.Data.Attributes;
-using LegendaryRandomizer.Service.Data.Extensions;
 using Microsoft.EntityFrameworkCore;
 
 namespace LegendaryRandomizer.Service.Models;

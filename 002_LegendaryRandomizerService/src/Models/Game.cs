@@ -1,4 +1,3 @@
-using LegendaryRandomizer.Service.Data.Attributes;
 using LegendaryRandomizer.Service.Domain.Schemes;
 
 namespace LegendaryRandomizer.Service.Models;

@@ -1,6 +1,4 @@
-using LegendaryRandomizer.Service.Data.Attributes;
 using LegendaryRandomizer.Service.Data.Entities;
-using LegendaryRandomizer.Service.Data.UOW;
 using LegendaryRandomizer.Service.Domain.Schemes;
 
 namespace LegendaryRandomizer.Service.Models;

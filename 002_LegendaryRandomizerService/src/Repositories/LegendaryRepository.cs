@@ -25,6 +25,12 @@ namespace LegendaryRandomizer.Service.Repositories
         public LegendaryRepository()
         {
             loadMasterMinds();
+            loadVillains();
+            loadHeroes();
+            loadSchemes();
+            loadUnveiledSchemes();
+            loadMissions();
+            loadBoards();
         }
     }
 }

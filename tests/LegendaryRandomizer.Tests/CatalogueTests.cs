@@ -1,0 +1,65 @@
+using LegendaryRandomizer.Service.Domain;
+using LegendaryRandomizer.Service.Models;
+using LegendaryRandomizer.Service.Repositories;
+using Xunit;
+
+namespace LegendaryRandomizer.Tests;
+
+public class CatalogueTests
+{
+    /// <summary>
+    /// Settings as the Legendary form hands them to the game: every transmogrifier slot random.
+    /// </summary>
+    public static GameSettings FormSettings(List<string> sets, int players) => new()
+    {
+        AvailableSets = sets,
+        NumberHeroes = players,
+        TransmogrifiedHeroes = Enumerable.Range(0, 6).Select(_ => new TransmogrifierItem { Name = "Random" }).ToList(),
+        TransmogrifiedVillains = Enumerable.Range(0, 6).Select(_ => new TransmogrifierItem { Name = "Random" }).ToList(),
+        TransmogrifiedHenchmen = Enumerable.Range(0, 3).Select(_ => new TransmogrifierItem { Name = "Random" }).ToList(),
+        TransmogrifiedMastermindDeck = Enumerable.Range(0, 3).Select(_ => new TransmogrifierItem { Name = "Random" }).ToList()
+    };
+
+    [Theory]
+    [InlineData("Core")]
+    public void SetUpFromOneSetDrawsThatSetsCards(string setName)
+    {
+        var catalogue = new LegendaryRepository();
+        var setOf = catalogue.villianGroups.GroupBy(v => v.Name).ToDictionary(g => g.Key, g => g.First().Expansion.Name);
+        for (int players = 1; players <= 5; players++)
+        {
+            for (int run = 0; run < 30; run++)
+            {
+                var settings = FormSettings([setName], players);
+                Game game = new LegendaryGame().SetUp(settings);
+
+                var villains = game.villainDeck.villains.Concat(game.villainDeck.henchmen).ToList();
+                var cards = villains.Select(v => (v.Name, v.Expansion))
+                    .Concat(game.heroDeck.Heroes.Select(h => (h.Name, h.Expansion)))
+                    .Append((game.MasterMind.Name, game.MasterMind.Expansion));
+                foreach (var (name, expansion) in cards.Where(c => !c.Name.StartsWith("MISSING")))
+                {
+                    Assert.True(expansion.Name == setName, $"{name} of {expansion.Name} in a {setName} setup");
+                }
+
+                // Every group a scheme names is in the catalogue; one of a set that is off is the
+                // only reason, beside a pool the set has run out of, for a missing group.
+                Assert.All(settings.RequiredVillians.Concat(settings.SchemeVillains), n => Assert.True(setOf.ContainsKey(n), n));
+                bool offSetAsked = settings.RequiredVillians.Any(n => setOf[n] != setName);
+                if (villains.Any(v => v.Name == "MISSING" && v.Villain))
+                {
+                    Assert.True(offSetAsked || !settings.AvailableVillains.Any(v => v.Villain), $"{game.SchemeName}: villain missing");
+                }
+                if (villains.Any(v => v.Name == "MISSING" && v.Henchmen))
+                {
+                    Assert.True(offSetAsked || !settings.AvailableVillains.Any(v => v.Henchmen), $"{game.SchemeName}: henchmen missing");
+                }
+                if (game.heroDeck.Heroes.Any(h => h.Name == "MISSING"))
+                {
+                    Assert.True(settings.AvailableHeroes.Count == 0 || settings.MissionSetup || settings.RequireNovaHero || settings.HouseOfM || settings.VsTeams, $"{game.SchemeName}: hero missing");
+                }
+                Assert.NotEqual("MISSING", game.SchemeName);
+            }
+        }
+    }
+}

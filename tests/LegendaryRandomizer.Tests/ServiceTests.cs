@@ -1,0 +1,52 @@
+using LegendaryRandomizer.Service.Data;
+using LegendaryRandomizer.Service.Data.Repositories;
+using LegendaryRandomizer.Service.Domain;
+using LegendaryRandomizer.Service.Models;
+using Microsoft.EntityFrameworkCore;
+using Xunit;
+
+namespace LegendaryRandomizer.Tests;
+
+public class ServiceTests
+{
+    public static EncountersGameSettings EncountersSettings(List<string> sets, int players)
+    {
+        TransmogrifierItem random() => new() { Name = "Random" };
+        return new()
+        {
+            AvailableSets = sets, Players = players, SideSetting = "Random", QueenMotherMode = "Random",
+            TransmogrifiedLocation = random(), TransmogrifiedObjective1 = random(), TransmogrifiedObjective2 = random(), TransmogrifiedObjective3 = random(),
+            TransmogrifiedCharacter1 = random(), TransmogrifiedCharacter2 = random(), TransmogrifiedCharacter3 = random(), TransmogrifiedCharacter4 = random(),
+            TransmogrifiedPredator1 = random(), TransmogrifiedPredator2 = random(), TransmogrifiedPredator3 = random(), TransmogrifiedPredator4 = random(),
+            ExcludeLocation = [], ExcludeObjectives = [], ExcludeCharacters = []
+        };
+    }
+
+    [Fact]
+    public void EncountersSetUpFillsLocationObjectivesAndCrew()
+    {
+        var game = new EncountersRandomizer().BuildGame(EncountersSettings([LegendarySet.Encounters.Name], 3));
+
+        Assert.Equal(LegendarySet.Encounters, game.Location.Expansion);
+        Assert.All(new[] { game.Objective1, game.Objective2, game.Objective3 }, o => Assert.Equal(LegendarySet.Encounters, o.Expansion));
+        Assert.Equal(4, game.Characters.Count);
+        Assert.DoesNotContain(game.Characters, c => c.Name == "MISSING");
+        Assert.Empty(game.Errors);
+    }
+
+    [Fact]
+    public async Task SettingsRowIsCreatedOnFirstReadAndReadBack()
+    {
+        string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
+        var options = new DbContextOptionsBuilder<LegendaryContext>().UseSqlite($"Data Source={file}").Options;
+
+        var created = await new LegendarySettingRepository(new LegendaryContext(options)).GetByUser(null);
+        created.LegendaryPlayers = 4;
+        await new LegendarySettingRepository(new LegendaryContext(options)).Update(created);
+        var read = await new LegendarySettingRepository(new LegendaryContext(options)).GetByUser("Local Unknown User");
+
+        Assert.Equal(created.Id, read.Id);
+        Assert.Equal(4, read.LegendaryPlayers);
+        Assert.Equal("Random", read.TransmogrifiedHero1.Name);
+    }
+}
