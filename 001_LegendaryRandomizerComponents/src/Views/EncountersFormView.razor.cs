@@ -7,6 +7,7 @@ using LegendaryRandomizer.Service.Domain;
 using LegendaryRandomizer.Service.Models;
 using Microsoft.AspNetCore.Components;
 using Rapier.Helpers;
+using SelectNumberItem = Rapier.Helpers.SelectNumberItem;
 
 namespace LegendaryRandomizer.Components.Views
 {

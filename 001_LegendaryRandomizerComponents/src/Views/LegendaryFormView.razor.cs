@@ -12,6 +12,7 @@ using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
 using Microsoft.AspNetCore.Components.Web;
 using Rapier.Helpers;
+using SelectNumberItem = Rapier.Helpers.SelectNumberItem;
 using Telerik.Blazor.Components;
 
 namespace LegendaryRandomizer.Components.Views

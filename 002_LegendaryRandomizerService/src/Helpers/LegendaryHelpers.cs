@@ -4,7 +4,7 @@ namespace LegendaryRandomizer.Service.Helpers
 {
 	public static class LegendaryHelpers
 	{
-		public static string MastermindAttack(MasterMind mastermind)
+		public static string MastermindAttack(this MasterMind mastermind)
 		{
 			// A zero attack prints as empty, so only the markers can show; e.g. Attack 0 with
 			// Bribe and PlusAttack gives "*+".

@@ -37,6 +37,10 @@ namespace LegendaryRandomizer.Service.Models
         Class,
         Gender,
         Category,
-        Named
+        Named,
+        // Names the views use for the random (unconstrained) slot; they are None.
+        REF = None,
+        QuickReference = None,
+        Random = None
     }
 }
