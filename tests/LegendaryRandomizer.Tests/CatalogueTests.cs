@@ -22,6 +22,14 @@ public class CatalogueTests
 
     [Theory]
     [InlineData("Core")]
+    [InlineData("Dark City")]
+    [InlineData("Fantastic Four")]
+    [InlineData("Paint the Town Red")]
+    [InlineData("Guardians Of The Galaxy")]
+    [InlineData("Secret Wars Vol 1")]
+    [InlineData("Secret Wars Vol 2")]
+    [InlineData("Captain America")]
+    [InlineData("Civil War")]
     public void SetUpFromOneSetDrawsThatSetsCards(string setName)
     {
         var catalogue = new LegendaryRepository();

@@ -18,6 +18,47 @@ namespace LegendaryRandomizer.Service.Repositories
             masterMinds.Add(new MasterMind { Name = "Loki", Expansion = LegendarySet.Core, Attack = 10, AlwaysLeads = "Enemies of Asgard" });
             masterMinds.Add(new MasterMind { Name = "Magneto", Expansion = LegendarySet.Core, Attack = 8, AlwaysLeads = "Brotherhood" });
             masterMinds.Add(new MasterMind { Name = "Red Skull", Expansion = LegendarySet.Core, Attack = 7, AlwaysLeads = "HYDRA" });
+
+            //Dark City
+            masterMinds.Add(new MasterMind { Name = "Apocalypse", Expansion = LegendarySet.DarkCity, Attack = 12, AlwaysLeads = "Four Horsemen" });
+            masterMinds.Add(new MasterMind { Name = "Kingpin", Expansion = LegendarySet.DarkCity, Attack = 13, AlwaysLeads = "Streets of New York" });
+            masterMinds.Add(new MasterMind { Name = "Mephisto", Expansion = LegendarySet.DarkCity, Attack = 10, AlwaysLeads = "Underworld" });
+            masterMinds.Add(new MasterMind { Name = "Mr. Sinister", Expansion = LegendarySet.DarkCity, Attack = 8, AlwaysLeads = "Marauders" });
+            masterMinds.Add(new MasterMind { Name = "Stryfe", Expansion = LegendarySet.DarkCity, Attack = 7, AlwaysLeads = "MLF" });
+
+            //Fantastic Four
+            masterMinds.Add(new MasterMind { Name = "Galactus", Expansion = LegendarySet.FantasticFour, Attack = 20, AlwaysLeads = "Heralds of Galactus" });
+            masterMinds.Add(new MasterMind { Name = "Mole Man", Expansion = LegendarySet.FantasticFour, Attack = 8, AlwaysLeads = "Subterranea" });
+
+            //Paint the Town Red
+            masterMinds.Add(new MasterMind { Name = "Carnage", Expansion = LegendarySet.PaintTownRed, Attack = 9, AlwaysLeads = "Maximum Carnage" });
+            masterMinds.Add(new MasterMind { Name = "Mysterio", Expansion = LegendarySet.PaintTownRed, Attack = 8, AlwaysLeads = "Sinister Six" });
+
+            //Guardians Of The Galaxy
+            masterMinds.Add(new MasterMind { Name = "Ronan the Accuser", Expansion = LegendarySet.GuardiansOfGalaxy, Attack = 9, AlwaysLeads = "Kree Starforce" });
+            masterMinds.Add(new MasterMind { Name = "Supreme Intelligence of the Kree", Expansion = LegendarySet.GuardiansOfGalaxy, Attack = 7, AlwaysLeads = "Kree Starforce" });
+
+            //Secret Wars Vol 1
+            masterMinds.Add(new MasterMind { Name = "Madelyne Pryor, Goblin Queen", Expansion = LegendarySet.SecretWarsVol1, Attack = 10, AlwaysLeads = "Limbo" });
+            masterMinds.Add(new MasterMind { Name = "Nimrod, Super Sentinel", Expansion = LegendarySet.SecretWarsVol1, Attack = 6, AlwaysLeads = "Sentinel Territories" });
+            masterMinds.Add(new MasterMind { Name = "Wasteland Hulk", Expansion = LegendarySet.SecretWarsVol1, Attack = 7, AlwaysLeads = "Wasteland" });
+            masterMinds.Add(new MasterMind { Name = "Zombie Green Goblin", Expansion = LegendarySet.SecretWarsVol1, Attack = 11, AlwaysLeads = "The Deadlands" });
+
+            //Secret Wars Vol 2
+            masterMinds.Add(new MasterMind { Name = "Immortal Emperor Zheng-Zhu", Expansion = LegendarySet.SecretWarsVol2, Attack = 7, AlwaysLeads = "K'un-Lun" });
+            masterMinds.Add(new MasterMind { Name = "King Hyperion", Expansion = LegendarySet.SecretWarsVol2, Attack = 11, AlwaysLeads = "Utopolis" });
+            masterMinds.Add(new MasterMind { Name = "Spider-Queen", Expansion = LegendarySet.SecretWarsVol2, Attack = 8, AlwaysLeads = "Spider-Infected" });
+
+            //Captain America
+            masterMinds.Add(new MasterMind { Name = "Arnim Zola", Expansion = LegendarySet.CaptainAmerica, Attack = 8, AlwaysLeads = "Zola's Creations" });
+            masterMinds.Add(new MasterMind { Name = "Baron Heinrich Zemo", Expansion = LegendarySet.CaptainAmerica, Attack = 9, AlwaysLeads = "Masters of Evil (WWII)" });
+
+            //Civil War
+            masterMinds.Add(new MasterMind { Name = "Authoritarian Iron Man", Expansion = LegendarySet.CivilWar, Attack = 12, AlwaysLeads = "CSA Special Marshals" });
+            masterMinds.Add(new MasterMind { Name = "Baron Zemo", Expansion = LegendarySet.CivilWar, Attack = 9, AlwaysLeads = "Thunderbolts" });
+            masterMinds.Add(new MasterMind { Name = "Maria Hill, Director of S.H.I.E.L.D.", Expansion = LegendarySet.CivilWar, Attack = 7, AlwaysLeads = "S.H.I.E.L.D. Elite" });
+            masterMinds.Add(new MasterMind { Name = "Misty Knight", Expansion = LegendarySet.CivilWar, Attack = 9, AlwaysLeads = "Heroes for Hire" });
+            masterMinds.Add(new MasterMind { Name = "Ragnarok", Expansion = LegendarySet.CivilWar, Attack = 10, AlwaysLeads = "Registration Enforcers" });
         }
 
         //Loads Villain and Henchmen Groups
@@ -36,6 +77,60 @@ namespace LegendaryRandomizer.Service.Repositories
             villianGroups.Add(new VillainGroup { Name = "Hand Ninjas", Expansion = LegendarySet.Core, Henchmen = true });
             villianGroups.Add(new VillainGroup { Name = "Savage Land Mutates", Expansion = LegendarySet.Core, Henchmen = true });
             villianGroups.Add(new VillainGroup { Name = "Sentinel", Expansion = LegendarySet.Core, Henchmen = true });
+
+            //Dark City
+            villianGroups.Add(new VillainGroup { Name = "Emissaries of Evil", Expansion = LegendarySet.DarkCity, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Four Horsemen", Expansion = LegendarySet.DarkCity, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Marauders", Expansion = LegendarySet.DarkCity, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "MLF", Expansion = LegendarySet.DarkCity, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Streets of New York", Expansion = LegendarySet.DarkCity, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Underworld", Expansion = LegendarySet.DarkCity, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Maggia Goons", Expansion = LegendarySet.DarkCity, Henchmen = true });
+            villianGroups.Add(new VillainGroup { Name = "Phalanx", Expansion = LegendarySet.DarkCity, Henchmen = true });
+
+            //Fantastic Four
+            villianGroups.Add(new VillainGroup { Name = "Heralds of Galactus", Expansion = LegendarySet.FantasticFour, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Subterranea", Expansion = LegendarySet.FantasticFour, Villain = true });
+
+            //Paint the Town Red
+            villianGroups.Add(new VillainGroup { Name = "Maximum Carnage", Expansion = LegendarySet.PaintTownRed, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Sinister Six", Expansion = LegendarySet.PaintTownRed, Villain = true });
+
+            //Guardians Of The Galaxy
+            villianGroups.Add(new VillainGroup { Name = "Infinity Gems", Expansion = LegendarySet.GuardiansOfGalaxy, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Kree Starforce", Expansion = LegendarySet.GuardiansOfGalaxy, Villain = true });
+
+            //Secret Wars Vol 1
+            villianGroups.Add(new VillainGroup { Name = "Domain of Apocalypse", Expansion = LegendarySet.SecretWarsVol1, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Limbo", Expansion = LegendarySet.SecretWarsVol1, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Manhattan (Earth-1610)", Expansion = LegendarySet.SecretWarsVol1, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Sentinel Territories", Expansion = LegendarySet.SecretWarsVol1, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "The Deadlands", Expansion = LegendarySet.SecretWarsVol1, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Wasteland", Expansion = LegendarySet.SecretWarsVol1, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Ghost Racers", Expansion = LegendarySet.SecretWarsVol1, Henchmen = true });
+            villianGroups.Add(new VillainGroup { Name = "MODOKS", Expansion = LegendarySet.SecretWarsVol1, Henchmen = true });
+            villianGroups.Add(new VillainGroup { Name = "Thor Corps", Expansion = LegendarySet.SecretWarsVol1, Henchmen = true });
+
+            //Secret Wars Vol 2
+            villianGroups.Add(new VillainGroup { Name = "Guardians of Knowhere", Expansion = LegendarySet.SecretWarsVol2, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "K'un-Lun", Expansion = LegendarySet.SecretWarsVol2, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Utopolis", Expansion = LegendarySet.SecretWarsVol2, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Khonshu Guardians", Expansion = LegendarySet.SecretWarsVol2, Henchmen = true });
+            villianGroups.Add(new VillainGroup { Name = "Spider-Infected", Expansion = LegendarySet.SecretWarsVol2, Henchmen = true });
+
+            //Captain America
+            villianGroups.Add(new VillainGroup { Name = "Masters of Evil (WWII)", Expansion = LegendarySet.CaptainAmerica, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Zola's Creations", Expansion = LegendarySet.CaptainAmerica, Villain = true });
+
+            //Civil War
+            villianGroups.Add(new VillainGroup { Name = "CSA Special Marshals", Expansion = LegendarySet.CivilWar, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Heroes for Hire", Expansion = LegendarySet.CivilWar, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Registration Enforcers", Expansion = LegendarySet.CivilWar, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "S.H.I.E.L.D. Elite", Expansion = LegendarySet.CivilWar, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Thunderbolts", Expansion = LegendarySet.CivilWar, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Cape-Killers", Expansion = LegendarySet.CivilWar, Henchmen = true });
+            villianGroups.Add(new VillainGroup { Name = "Mandroids", Expansion = LegendarySet.CivilWar, Henchmen = true });
+            villianGroups.Add(new VillainGroup { Name = "Sapien League", Expansion = LegendarySet.CivilWar, Henchmen = true });
         }
 
         //Loads Heroes and the teams they carry
@@ -58,6 +153,93 @@ namespace LegendaryRandomizer.Service.Repositories
             heroes.Add(new Hero { Name = "Storm", Expansion = LegendarySet.Core, CovertHero = true, RangedHero = true, Team = LegendaryTeam.XMen, Female = true });
             heroes.Add(new Hero { Name = "Thor", Expansion = LegendarySet.Core, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Male = true });
             heroes.Add(new Hero { Name = "Wolverine", Expansion = LegendarySet.Core, InstinctHero = true, Team = LegendaryTeam.XMen, Male = true });
+
+            //Dark City
+            heroes.Add(new Hero { Name = "Angel", Expansion = LegendarySet.DarkCity, CovertHero = true, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.XMen, Male = true });
+            heroes.Add(new Hero { Name = "Bishop", Expansion = LegendarySet.DarkCity, CovertHero = true, RangedHero = true, TechHero = true, Team = LegendaryTeam.XMen, Male = true });
+            heroes.Add(new Hero { Name = "Blade", Expansion = LegendarySet.DarkCity, CovertHero = true, InstinctHero = true, TechHero = true, BladeHero = true, Team = LegendaryTeam.MarvelKnights, Male = true });
+            heroes.Add(new Hero { Name = "Cable", Expansion = LegendarySet.DarkCity, CovertHero = true, RangedHero = true, TechHero = true, Team = LegendaryTeam.XForce, Male = true });
+            heroes.Add(new Hero { Name = "Colossus", Expansion = LegendarySet.DarkCity, CovertHero = true, StrengthHero = true, Team = LegendaryTeam.XForce, Male = true });
+            heroes.Add(new Hero { Name = "Daredevil", Expansion = LegendarySet.DarkCity, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.MarvelKnights, Male = true });
+            heroes.Add(new Hero { Name = "Domino", Expansion = LegendarySet.DarkCity, CovertHero = true, InstinctHero = true, TechHero = true, Team = LegendaryTeam.XForce, Female = true });
+            heroes.Add(new Hero { Name = "Elektra", Expansion = LegendarySet.DarkCity, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.MarvelKnights, Female = true });
+            heroes.Add(new Hero { Name = "Forge", Expansion = LegendarySet.DarkCity, InstinctHero = true, TechHero = true, Team = LegendaryTeam.XForce, Male = true });
+            heroes.Add(new Hero { Name = "Ghost Rider", Expansion = LegendarySet.DarkCity, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.MarvelKnights, Male = true });
+            heroes.Add(new Hero { Name = "Iceman", Expansion = LegendarySet.DarkCity, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.XMen, Male = true });
+            heroes.Add(new Hero { Name = "Iron Fist", Expansion = LegendarySet.DarkCity, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.MarvelKnights, Male = true });
+            heroes.Add(new Hero { Name = "Jean Grey", Expansion = LegendarySet.DarkCity, CovertHero = true, RangedHero = true, JeanGrey = true, Team = LegendaryTeam.XMen, Female = true });
+            heroes.Add(new Hero { Name = "Nightcrawler", Expansion = LegendarySet.DarkCity, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.XMen, Male = true });
+            heroes.Add(new Hero { Name = "Professor X", Expansion = LegendarySet.DarkCity, CovertHero = true, InstinctHero = true, RangedHero = true, Team = LegendaryTeam.XMen, Male = true });
+            heroes.Add(new Hero { Name = "Punisher", Expansion = LegendarySet.DarkCity, StrengthHero = true, TechHero = true, Team = LegendaryTeam.MarvelKnights, Male = true });
+            heroes.Add(new Hero { Name = "Wolverine (X-Force)", Expansion = LegendarySet.DarkCity, InstinctHero = true, Team = LegendaryTeam.XForce, Male = true });
+
+            //Fantastic Four
+            heroes.Add(new Hero { Name = "Human Torch", Expansion = LegendarySet.FantasticFour, InstinctHero = true, RangedHero = true, Team = LegendaryTeam.FantasticFour, Male = true });
+            heroes.Add(new Hero { Name = "Invisible Woman", Expansion = LegendarySet.FantasticFour, CovertHero = true, RangedHero = true, Team = LegendaryTeam.FantasticFour, Female = true });
+            heroes.Add(new Hero { Name = "Mr. Fantastic", Expansion = LegendarySet.FantasticFour, InstinctHero = true, TechHero = true, Team = LegendaryTeam.FantasticFour, Male = true });
+            heroes.Add(new Hero { Name = "Silver Surfer", Expansion = LegendarySet.FantasticFour, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "Thing", Expansion = LegendarySet.FantasticFour, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.FantasticFour, Male = true });
+
+            //Paint the Town Red
+            heroes.Add(new Hero { Name = "Black Cat", Expansion = LegendarySet.PaintTownRed, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.SpiderFriends, Female = true });
+            heroes.Add(new Hero { Name = "Moon Knight", Expansion = LegendarySet.PaintTownRed, InstinctHero = true, TechHero = true, Team = LegendaryTeam.MarvelKnights, Male = true });
+            heroes.Add(new Hero { Name = "Scarlet Spider", Expansion = LegendarySet.PaintTownRed, CovertHero = true, InstinctHero = true, TechHero = true, Team = LegendaryTeam.SpiderFriends, Male = true });
+            heroes.Add(new Hero { Name = "Spider-Woman", Expansion = LegendarySet.PaintTownRed, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Avengers, Female = true });
+            heroes.Add(new Hero { Name = "Symbiote Spider-Man", Expansion = LegendarySet.PaintTownRed, CovertHero = true, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.SpiderFriends, Male = true });
+
+            //Guardians Of The Galaxy
+            heroes.Add(new Hero { Name = "Drax the Destroyer", Expansion = LegendarySet.GuardiansOfGalaxy, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Guardians, Male = true });
+            heroes.Add(new Hero { Name = "Gamora", Expansion = LegendarySet.GuardiansOfGalaxy, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.Guardians, Female = true });
+            heroes.Add(new Hero { Name = "Groot", Expansion = LegendarySet.GuardiansOfGalaxy, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Guardians, Male = true });
+            heroes.Add(new Hero { Name = "Rocket Raccoon", Expansion = LegendarySet.GuardiansOfGalaxy, RangedHero = true, TechHero = true, Team = LegendaryTeam.Guardians, Male = true });
+            heroes.Add(new Hero { Name = "Star-Lord", Expansion = LegendarySet.GuardiansOfGalaxy, CovertHero = true, TechHero = true, Team = LegendaryTeam.Guardians, Male = true });
+
+            //Secret Wars Vol 1
+            heroes.Add(new Hero { Name = "Black Bolt", Expansion = LegendarySet.SecretWarsVol1, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Illuminati, Male = true });
+            heroes.Add(new Hero { Name = "Black Panther", Expansion = LegendarySet.SecretWarsVol1, InstinctHero = true, TechHero = true, Team = LegendaryTeam.Illuminati, Male = true });
+            heroes.Add(new Hero { Name = "Captain Marvel", Expansion = LegendarySet.SecretWarsVol1, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Female = true });
+            heroes.Add(new Hero { Name = "Dr. Punisher, Soldier Supreme", Expansion = LegendarySet.SecretWarsVol1, RangedHero = true, TechHero = true, Team = LegendaryTeam.MarvelKnights, Male = true });
+            heroes.Add(new Hero { Name = "Dr. Strange", Expansion = LegendarySet.SecretWarsVol1, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Illuminati, Male = true });
+            heroes.Add(new Hero { Name = "Lady Thor", Expansion = LegendarySet.SecretWarsVol1, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Female = true });
+            heroes.Add(new Hero { Name = "Magik", Expansion = LegendarySet.SecretWarsVol1, CovertHero = true, RangedHero = true, Team = LegendaryTeam.XMen, Female = true });
+            heroes.Add(new Hero { Name = "Ms. Marvel", Expansion = LegendarySet.SecretWarsVol1, CovertHero = true, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Female = true });
+            heroes.Add(new Hero { Name = "Namor", Expansion = LegendarySet.SecretWarsVol1, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Cabal, Male = true });
+            heroes.Add(new Hero { Name = "Nova", Expansion = LegendarySet.SecretWarsVol1, RangedHero = true, StrengthHero = true, NovaHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Old Man Logan", Expansion = LegendarySet.SecretWarsVol1, InstinctHero = true, Team = LegendaryTeam.XMen, Male = true });
+            heroes.Add(new Hero { Name = "Proto-Goblin", Expansion = LegendarySet.SecretWarsVol1, StrengthHero = true, TechHero = true, Team = LegendaryTeam.Cabal, Male = true });
+            heroes.Add(new Hero { Name = "Spider-Gwen", Expansion = LegendarySet.SecretWarsVol1, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.SpiderFriends, Female = true });
+            heroes.Add(new Hero { Name = "Superior Iron Man", Expansion = LegendarySet.SecretWarsVol1, RangedHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+
+            //Secret Wars Vol 2
+            heroes.Add(new Hero { Name = "Apocalyptic Kitty Pryde", Expansion = LegendarySet.SecretWarsVol2, CovertHero = true, TechHero = true, Team = LegendaryTeam.XMen, Female = true });
+            heroes.Add(new Hero { Name = "Captain Britain", Expansion = LegendarySet.SecretWarsVol2, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Illuminati, Male = true });
+            heroes.Add(new Hero { Name = "Dr. Spectrum", Expansion = LegendarySet.SecretWarsVol2, RangedHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Phoenix Force Cyclops", Expansion = LegendarySet.SecretWarsVol2, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.XMen, Male = true });
+            heroes.Add(new Hero { Name = "Ruby Summers", Expansion = LegendarySet.SecretWarsVol2, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.XMen, Female = true });
+            heroes.Add(new Hero { Name = "Silk", Expansion = LegendarySet.SecretWarsVol2, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.SpiderFriends, Female = true });
+            heroes.Add(new Hero { Name = "Soulsword Colossus", Expansion = LegendarySet.SecretWarsVol2, CovertHero = true, StrengthHero = true, Team = LegendaryTeam.XMen, Male = true });
+            heroes.Add(new Hero { Name = "Spider-Man 2099", Expansion = LegendarySet.SecretWarsVol2, CovertHero = true, TechHero = true, Team = LegendaryTeam.SpiderFriends, Male = true });
+
+            //Captain America
+            heroes.Add(new Hero { Name = "Agent X-13", Expansion = LegendarySet.CaptainAmerica, CovertHero = true, TechHero = true, Team = LegendaryTeam.SHIELD, Female = true });
+            heroes.Add(new Hero { Name = "Captain America (Falcon)", Expansion = LegendarySet.CaptainAmerica, StrengthHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Captain America 1941", Expansion = LegendarySet.CaptainAmerica, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Steve Rogers, Director of S.H.I.E.L.D.", Expansion = LegendarySet.CaptainAmerica, CovertHero = true, StrengthHero = true, TechHero = true, Team = LegendaryTeam.SHIELD, Male = true });
+            heroes.Add(new Hero { Name = "Winter Soldier", Expansion = LegendarySet.CaptainAmerica, CovertHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+
+            //Civil War
+            heroes.Add(new Hero { Name = "Captain America, Secret Avenger", Expansion = LegendarySet.CivilWar, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Cloak & Dagger", Expansion = LegendarySet.CivilWar, CovertHero = true, RangedHero = true, Team = LegendaryTeam.MarvelKnights, Female = true, Male = true });
+            heroes.Add(new Hero { Name = "Goliath", Expansion = LegendarySet.CivilWar, StrengthHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Hercules", Expansion = LegendarySet.CivilWar, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Hulkling", Expansion = LegendarySet.CivilWar, CovertHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Luke Cage", Expansion = LegendarySet.CivilWar, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.MarvelKnights, Male = true });
+            heroes.Add(new Hero { Name = "Patriot", Expansion = LegendarySet.CivilWar, InstinctHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Speedball", Expansion = LegendarySet.CivilWar, InstinctHero = true, RangedHero = true, Team = LegendaryTeam.NewWarriors, Male = true });
+            heroes.Add(new Hero { Name = "Stature", Expansion = LegendarySet.CivilWar, CovertHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Female = true });
+            heroes.Add(new Hero { Name = "Storm & Black Panther", Expansion = LegendarySet.CivilWar, CovertHero = true, InstinctHero = true, RangedHero = true, Team = LegendaryTeam.XMen, Female = true, Male = true });
+            heroes.Add(new Hero { Name = "Tigra", Expansion = LegendarySet.CivilWar, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.Avengers, Female = true });
+            heroes.Add(new Hero { Name = "Wiccan", Expansion = LegendarySet.CivilWar, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Avengers, Male = true });
 
             // The team pick lists offer every team a hero carries, so they follow the heroes.
             HeroicTeams = heroes.Select(h => h.Team.Name).Where(t => !string.IsNullOrEmpty(t)).Distinct().OrderBy(t => t).ToList();
