@@ -22,6 +22,15 @@ public class CatalogueTests
 
     [Theory]
     [InlineData("Core")]
+    [InlineData("Deadpool")]
+    [InlineData("Noir")]
+    [InlineData("X-Men")]
+    [InlineData("Spider-Man Homecoming")]
+    [InlineData("Champions")]
+    [InlineData("World War Hulk")]
+    [InlineData("Phase 1")]
+    [InlineData("Ant-Man")]
+    [InlineData("Venom")]
     public void SetUpFromOneSetDrawsThatSetsCards(string setName)
     {
         var catalogue = new LegendaryRepository();

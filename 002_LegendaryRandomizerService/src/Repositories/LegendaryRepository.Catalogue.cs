@@ -15,9 +15,51 @@ namespace LegendaryRandomizer.Service.Repositories
             masterMinds = [];
             //Core
             masterMinds.Add(new MasterMind { Name = "Dr. Doom", Expansion = LegendarySet.Core, Attack = 9, AlwaysLeads = "Doombot Legion" });
-            masterMinds.Add(new MasterMind { Name = "Loki", Expansion = LegendarySet.Core, Attack = 10, AlwaysLeads = "Enemies of Asgard" });
+            masterMinds.Add(new MasterMind { Name = "Loki", Expansion = LegendarySet.Core, Attack = 10, AlwaysLeads = "Enemies of Asgard", Phase1Alternate = true });
             masterMinds.Add(new MasterMind { Name = "Magneto", Expansion = LegendarySet.Core, Attack = 8, AlwaysLeads = "Brotherhood" });
-            masterMinds.Add(new MasterMind { Name = "Red Skull", Expansion = LegendarySet.Core, Attack = 7, AlwaysLeads = "HYDRA" });
+            masterMinds.Add(new MasterMind { Name = "Red Skull", Expansion = LegendarySet.Core, Attack = 7, AlwaysLeads = "HYDRA", Phase1Alternate = true });
+
+            //Deadpool
+            masterMinds.Add(new MasterMind { Name = "Evil Deadpool", Expansion = LegendarySet.Deadpool, Attack = 11, AlwaysLeads = "Evil Deadpool Corpse" });
+            masterMinds.Add(new MasterMind { Name = "Macho Gomez", Expansion = LegendarySet.Deadpool, Attack = 9, AlwaysLeads = "Deadpool's \"Friends\"" });
+
+            //Noir
+            masterMinds.Add(new MasterMind { Name = "Charles Xavier, Professor of Crime", Expansion = LegendarySet.Noir, Attack = 8, AlwaysLeads = "X-Men Noir" });
+            masterMinds.Add(new MasterMind { Name = "The Goblin, Underworld Boss", Expansion = LegendarySet.Noir, Attack = 9, AlwaysLeads = "Goblin's Freak Show" });
+
+            //X-Men
+            masterMinds.Add(new MasterMind { Name = "Arcade", Expansion = LegendarySet.XMen, Attack = 3, AlwaysLeads = "Murderworld" });
+            masterMinds.Add(new MasterMind { Name = "Dark Phoenix", Expansion = LegendarySet.XMen, Attack = 13, AlwaysLeads = "Hellfire Club" });
+            masterMinds.Add(new MasterMind { Name = "Deathbird", Expansion = LegendarySet.XMen, Attack = 9, AlwaysLeads = "Shi'ar Imperial Elite" });
+            masterMinds.Add(new MasterMind { Name = "Mojo", Expansion = LegendarySet.XMen, Attack = 6, AlwaysLeads = "Mojoverse" });
+            masterMinds.Add(new MasterMind { Name = "Onslaught", Expansion = LegendarySet.XMen, Attack = 10, AlwaysLeads = "Dark Descendants" });
+            masterMinds.Add(new MasterMind { Name = "Shadow King", Expansion = LegendarySet.XMen, Attack = 9, AlwaysLeads = "Shadow-X" });
+
+            //Spider-Man Homecoming
+            masterMinds.Add(new MasterMind { Name = "Adrian Toomes", Expansion = LegendarySet.Homecoming, Attack = 7, AlwaysLeads = "Salvagers" });
+            masterMinds.Add(new MasterMind { Name = "Vulture", Expansion = LegendarySet.Homecoming, Attack = 9, AlwaysLeads = "Vulture Tech" });
+
+            //Champions
+            masterMinds.Add(new MasterMind { Name = "Fin Fang Foom", Expansion = LegendarySet.Champions, Attack = 20, EpicAttack = 24, AlwaysLeads = "Monsters Unleashed" });
+            masterMinds.Add(new MasterMind { Name = "Pagliacci", Expansion = LegendarySet.Champions, Attack = 9, EpicAttack = 10, AlwaysLeads = "Wrecking Crew" });
+
+            //World War Hulk
+            masterMinds.Add(new MasterMind { Name = "General Ross", Expansion = LegendarySet.WorldWarHulk, Attack = 8, AlwaysLeads = "Code Red" });
+            masterMinds.Add(new MasterMind { Name = "Illuminati, Secret Society", Expansion = LegendarySet.WorldWarHulk, Attack = 8, AlwaysLeads = "Heroes of Earth" });
+            masterMinds.Add(new MasterMind { Name = "M.O.D.O.K.", Expansion = LegendarySet.WorldWarHulk, Attack = 9, AlwaysLeads = "Intelligencia" });
+            masterMinds.Add(new MasterMind { Name = "The Red King", Expansion = LegendarySet.WorldWarHulk, Attack = 8, AlwaysLeads = "Sakaar Imperial Guard" });
+            masterMinds.Add(new MasterMind { Name = "The Sentry", Expansion = LegendarySet.WorldWarHulk, Attack = 10, AlwaysLeads = "Aspects of the Void" });
+
+            //Phase 1
+            masterMinds.Add(new MasterMind { Name = "Iron Monger", Expansion = LegendarySet.Phase1, Attack = 9, AlwaysLeads = "Iron Foes" });
+
+            //Ant-Man
+            masterMinds.Add(new MasterMind { Name = "Morgan Le Fay", Expansion = LegendarySet.AntMan, Attack = 7, EpicAttack = 8, AlwaysLeads = "Queen's Vengeance" });
+            masterMinds.Add(new MasterMind { Name = "Ultron", Expansion = LegendarySet.AntMan, Attack = 9, EpicAttack = 10, AlwaysLeads = "Ultron's Legacy" });
+
+            //Venom
+            masterMinds.Add(new MasterMind { Name = "Hybrid", Expansion = LegendarySet.Venom, Attack = 9, EpicAttack = 10, AlwaysLeads = "Life Foundation" });
+            masterMinds.Add(new MasterMind { Name = "Poison Thanos", Expansion = LegendarySet.Venom, Attack = 11, EpicAttack = 12, AlwaysLeads = "Poisons" });
         }
 
         //Loads Villain and Henchmen Groups
@@ -26,16 +68,68 @@ namespace LegendaryRandomizer.Service.Repositories
             villianGroups = [];
             //Core
             villianGroups.Add(new VillainGroup { Name = "Brotherhood", Expansion = LegendarySet.Core, Villain = true });
-            villianGroups.Add(new VillainGroup { Name = "Enemies of Asgard", Expansion = LegendarySet.Core, Villain = true });
-            villianGroups.Add(new VillainGroup { Name = "HYDRA", Expansion = LegendarySet.Core, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Enemies of Asgard", Expansion = LegendarySet.Core, Villain = true, Phase1Alternate = true });
+            villianGroups.Add(new VillainGroup { Name = "HYDRA", Expansion = LegendarySet.Core, Villain = true, Phase1Alternate = true });
             villianGroups.Add(new VillainGroup { Name = "Masters of Evil", Expansion = LegendarySet.Core, Villain = true });
-            villianGroups.Add(new VillainGroup { Name = "Radiation", Expansion = LegendarySet.Core, Villain = true });
-            villianGroups.Add(new VillainGroup { Name = "Skrulls", Expansion = LegendarySet.Core, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Radiation", Expansion = LegendarySet.Core, Villain = true, Phase1Alternate = true });
+            villianGroups.Add(new VillainGroup { Name = "Skrulls", Expansion = LegendarySet.Core, Villain = true, Phase1Replaced = true });
             villianGroups.Add(new VillainGroup { Name = "Spider-Foes", Expansion = LegendarySet.Core, Villain = true });
             villianGroups.Add(new VillainGroup { Name = "Doombot Legion", Expansion = LegendarySet.Core, Henchmen = true });
             villianGroups.Add(new VillainGroup { Name = "Hand Ninjas", Expansion = LegendarySet.Core, Henchmen = true });
             villianGroups.Add(new VillainGroup { Name = "Savage Land Mutates", Expansion = LegendarySet.Core, Henchmen = true });
             villianGroups.Add(new VillainGroup { Name = "Sentinel", Expansion = LegendarySet.Core, Henchmen = true });
+
+            //Deadpool
+            villianGroups.Add(new VillainGroup { Name = "Deadpool's \"Friends\"", Expansion = LegendarySet.Deadpool, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Evil Deadpool Corpse", Expansion = LegendarySet.Deadpool, Villain = true });
+
+            //Noir
+            villianGroups.Add(new VillainGroup { Name = "Goblin's Freak Show", Expansion = LegendarySet.Noir, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "X-Men Noir", Expansion = LegendarySet.Noir, Villain = true });
+
+            //X-Men
+            villianGroups.Add(new VillainGroup { Name = "Dark Descendants", Expansion = LegendarySet.XMen, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Hellfire Club", Expansion = LegendarySet.XMen, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Mojoverse", Expansion = LegendarySet.XMen, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Murderworld", Expansion = LegendarySet.XMen, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Shadow-X", Expansion = LegendarySet.XMen, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Shi'ar Imperial Elite", Expansion = LegendarySet.XMen, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Sisterhood of Mutants", Expansion = LegendarySet.XMen, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Sapien League", Expansion = LegendarySet.XMen, Henchmen = true });
+            villianGroups.Add(new VillainGroup { Name = "Shi'ar Death Commandos", Expansion = LegendarySet.XMen, Henchmen = true });
+            villianGroups.Add(new VillainGroup { Name = "Shi'ar Patrol Craft", Expansion = LegendarySet.XMen, Henchmen = true });
+            villianGroups.Add(new VillainGroup { Name = "The Brood", Expansion = LegendarySet.XMen, Henchmen = true });
+
+            //Spider-Man Homecoming
+            villianGroups.Add(new VillainGroup { Name = "Salvagers", Expansion = LegendarySet.Homecoming, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Vulture Tech", Expansion = LegendarySet.Homecoming, Villain = true });
+
+            //Champions
+            villianGroups.Add(new VillainGroup { Name = "Monsters Unleashed", Expansion = LegendarySet.Champions, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Wrecking Crew", Expansion = LegendarySet.Champions, Villain = true });
+
+            //World War Hulk
+            villianGroups.Add(new VillainGroup { Name = "Aspects of the Void", Expansion = LegendarySet.WorldWarHulk, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Code Red", Expansion = LegendarySet.WorldWarHulk, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Heroes of Earth", Expansion = LegendarySet.WorldWarHulk, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Intelligencia", Expansion = LegendarySet.WorldWarHulk, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Sakaar Imperial Guard", Expansion = LegendarySet.WorldWarHulk, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "U-Foes", Expansion = LegendarySet.WorldWarHulk, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Cytoplasm Spike", Expansion = LegendarySet.WorldWarHulk, Henchmen = true });
+            villianGroups.Add(new VillainGroup { Name = "Death's Heads", Expansion = LegendarySet.WorldWarHulk, Henchmen = true });
+            villianGroups.Add(new VillainGroup { Name = "Sakaaran Hivelings", Expansion = LegendarySet.WorldWarHulk, Henchmen = true });
+
+            //Phase 1
+            villianGroups.Add(new VillainGroup { Name = "Chitauri", Expansion = LegendarySet.Phase1, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Iron Foes", Expansion = LegendarySet.Phase1, Villain = true });
+
+            //Ant-Man
+            villianGroups.Add(new VillainGroup { Name = "Queen's Vengeance", Expansion = LegendarySet.AntMan, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Ultron's Legacy", Expansion = LegendarySet.AntMan, Villain = true });
+
+            //Venom
+            villianGroups.Add(new VillainGroup { Name = "Life Foundation", Expansion = LegendarySet.Venom, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Poisons", Expansion = LegendarySet.Venom, Villain = true });
         }
 
         //Loads Heroes and the teams they carry
@@ -43,21 +137,93 @@ namespace LegendaryRandomizer.Service.Repositories
         {
             heroes = [];
             //Core
-            heroes.Add(new Hero { Name = "Black Widow", Expansion = LegendarySet.Core, CovertHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Female = true });
-            heroes.Add(new Hero { Name = "Captain America", Expansion = LegendarySet.Core, CovertHero = true, InstinctHero = true, StrengthHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Black Widow", Expansion = LegendarySet.Core, CovertHero = true, TechHero = true, Phase1Alternate = true, Team = LegendaryTeam.Avengers, Female = true });
+            heroes.Add(new Hero { Name = "Captain America", Expansion = LegendarySet.Core, CovertHero = true, InstinctHero = true, StrengthHero = true, TechHero = true, Phase1Alternate = true, Team = LegendaryTeam.Avengers, Male = true });
             heroes.Add(new Hero { Name = "Cyclops", Expansion = LegendarySet.Core, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.XMen, Male = true });
             heroes.Add(new Hero { Name = "Deadpool", Expansion = LegendarySet.Core, CovertHero = true, InstinctHero = true, TechHero = true, Team = LegendaryTeam.None, Male = true });
             heroes.Add(new Hero { Name = "Emma Frost", Expansion = LegendarySet.Core, CovertHero = true, InstinctHero = true, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.XMen, Female = true });
             heroes.Add(new Hero { Name = "Gambit", Expansion = LegendarySet.Core, CovertHero = true, InstinctHero = true, RangedHero = true, Team = LegendaryTeam.XMen, Male = true });
-            heroes.Add(new Hero { Name = "Hawkeye", Expansion = LegendarySet.Core, InstinctHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
-            heroes.Add(new Hero { Name = "Hulk", Expansion = LegendarySet.Core, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Male = true });
-            heroes.Add(new Hero { Name = "Iron Man", Expansion = LegendarySet.Core, RangedHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
-            heroes.Add(new Hero { Name = "Nick Fury", Expansion = LegendarySet.Core, CovertHero = true, StrengthHero = true, TechHero = true, Team = LegendaryTeam.SHIELD, Male = true });
+            heroes.Add(new Hero { Name = "Hawkeye", Expansion = LegendarySet.Core, InstinctHero = true, TechHero = true, Phase1Alternate = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Hulk", Expansion = LegendarySet.Core, InstinctHero = true, StrengthHero = true, Phase1Alternate = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Iron Man", Expansion = LegendarySet.Core, RangedHero = true, TechHero = true, Phase1Alternate = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Nick Fury", Expansion = LegendarySet.Core, CovertHero = true, StrengthHero = true, TechHero = true, Phase1Alternate = true, Team = LegendaryTeam.SHIELD, Male = true });
             heroes.Add(new Hero { Name = "Rogue", Expansion = LegendarySet.Core, CovertHero = true, StrengthHero = true, Team = LegendaryTeam.XMen, Female = true });
             heroes.Add(new Hero { Name = "Spider-Man", Expansion = LegendarySet.Core, CovertHero = true, InstinctHero = true, StrengthHero = true, TechHero = true, Team = LegendaryTeam.SpiderFriends, Male = true });
             heroes.Add(new Hero { Name = "Storm", Expansion = LegendarySet.Core, CovertHero = true, RangedHero = true, Team = LegendaryTeam.XMen, Female = true });
-            heroes.Add(new Hero { Name = "Thor", Expansion = LegendarySet.Core, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Thor", Expansion = LegendarySet.Core, RangedHero = true, StrengthHero = true, Phase1Alternate = true, Team = LegendaryTeam.Avengers, Male = true });
             heroes.Add(new Hero { Name = "Wolverine", Expansion = LegendarySet.Core, InstinctHero = true, Team = LegendaryTeam.XMen, Male = true });
+
+            //Deadpool
+            heroes.Add(new Hero { Name = "Bob, Agent of HYDRA", Expansion = LegendarySet.Deadpool, CovertHero = true, TechHero = true, Team = LegendaryTeam.MercsForMoney, Male = true });
+            heroes.Add(new Hero { Name = "Deadpool (Mercs for Money)", Expansion = LegendarySet.Deadpool, InstinctHero = true, StrengthHero = true, TechHero = true, Team = LegendaryTeam.MercsForMoney, Male = true });
+            heroes.Add(new Hero { Name = "Slapstick", Expansion = LegendarySet.Deadpool, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.MercsForMoney, Male = true });
+            heroes.Add(new Hero { Name = "Solo", Expansion = LegendarySet.Deadpool, CovertHero = true, TechHero = true, Team = LegendaryTeam.MercsForMoney, Male = true });
+            heroes.Add(new Hero { Name = "Stingray", Expansion = LegendarySet.Deadpool, RangedHero = true, TechHero = true, Team = LegendaryTeam.MercsForMoney, Male = true });
+
+            //Noir
+            heroes.Add(new Hero { Name = "Angel Noir", Expansion = LegendarySet.Noir, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.XMen, Male = true });
+            heroes.Add(new Hero { Name = "Daredevil Noir", Expansion = LegendarySet.Noir, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.MarvelKnights, Male = true });
+            heroes.Add(new Hero { Name = "Iron Man Noir", Expansion = LegendarySet.Noir, StrengthHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Luke Cage Noir", Expansion = LegendarySet.Noir, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.MarvelKnights, Male = true });
+            heroes.Add(new Hero { Name = "Spider-Man Noir", Expansion = LegendarySet.Noir, CovertHero = true, StrengthHero = true, Team = LegendaryTeam.SpiderFriends, Male = true });
+
+            //X-Men
+            heroes.Add(new Hero { Name = "Banshee", Expansion = LegendarySet.XMen, CovertHero = true, RangedHero = true, Team = LegendaryTeam.XMen, Male = true });
+            heroes.Add(new Hero { Name = "Beast", Expansion = LegendarySet.XMen, StrengthHero = true, TechHero = true, Team = LegendaryTeam.XMen, Male = true });
+            heroes.Add(new Hero { Name = "Colossus & Wolverine", Expansion = LegendarySet.XMen, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.XMen, Male = true });
+            heroes.Add(new Hero { Name = "Dazzler", Expansion = LegendarySet.XMen, CovertHero = true, RangedHero = true, Team = LegendaryTeam.XMen, Female = true });
+            heroes.Add(new Hero { Name = "Havok", Expansion = LegendarySet.XMen, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.XMen, Male = true });
+            heroes.Add(new Hero { Name = "Jubilee", Expansion = LegendarySet.XMen, CovertHero = true, RangedHero = true, Team = LegendaryTeam.XMen, Female = true });
+            heroes.Add(new Hero { Name = "Kitty Pryde", Expansion = LegendarySet.XMen, CovertHero = true, TechHero = true, Team = LegendaryTeam.XMen, Female = true });
+            heroes.Add(new Hero { Name = "Legion", Expansion = LegendarySet.XMen, CovertHero = true, RangedHero = true, Team = LegendaryTeam.XMen, Male = true });
+            heroes.Add(new Hero { Name = "Longshot", Expansion = LegendarySet.XMen, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.XMen, Male = true });
+            heroes.Add(new Hero { Name = "Phoenix", Expansion = LegendarySet.XMen, CovertHero = true, RangedHero = true, JeanGrey = true, Team = LegendaryTeam.XMen, Female = true });
+            heroes.Add(new Hero { Name = "Polaris", Expansion = LegendarySet.XMen, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.XMen, Female = true });
+            heroes.Add(new Hero { Name = "Psylocke", Expansion = LegendarySet.XMen, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.XMen, Female = true });
+            heroes.Add(new Hero { Name = "Storm & Gambit", Expansion = LegendarySet.XMen, CovertHero = true, RangedHero = true, Team = LegendaryTeam.XMen, Female = true, Male = true });
+
+            //Spider-Man Homecoming
+            heroes.Add(new Hero { Name = "Happy Hogan", Expansion = LegendarySet.Homecoming, StrengthHero = true, TechHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "High-Tech Spider-Man", Expansion = LegendarySet.Homecoming, InstinctHero = true, TechHero = true, Team = LegendaryTeam.SpiderFriends, Male = true });
+            heroes.Add(new Hero { Name = "Peter Parker", Expansion = LegendarySet.Homecoming, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.SpiderFriends, Male = true });
+            heroes.Add(new Hero { Name = "Peter's Allies", Expansion = LegendarySet.Homecoming, InstinctHero = true, TechHero = true, Team = LegendaryTeam.SpiderFriends, Female = true, Male = true });
+            heroes.Add(new Hero { Name = "Tony Stark", Expansion = LegendarySet.Homecoming, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+
+            //Champions
+            heroes.Add(new Hero { Name = "Gwenpool", Expansion = LegendarySet.Champions, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.Champions, Female = true });
+            heroes.Add(new Hero { Name = "Ms. Marvel (Champions)", Expansion = LegendarySet.Champions, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Champions, Female = true });
+            heroes.Add(new Hero { Name = "Nova (Champions)", Expansion = LegendarySet.Champions, RangedHero = true, StrengthHero = true, NovaHero = true, Team = LegendaryTeam.Champions, Male = true });
+            heroes.Add(new Hero { Name = "Totally Awesome Hulk", Expansion = LegendarySet.Champions, StrengthHero = true, TechHero = true, Team = LegendaryTeam.Champions, Male = true });
+            heroes.Add(new Hero { Name = "Viv Vision", Expansion = LegendarySet.Champions, RangedHero = true, TechHero = true, Team = LegendaryTeam.Champions, Female = true });
+
+            //World War Hulk
+            heroes.Add(new Hero { Name = "Amadeus Cho", Expansion = LegendarySet.WorldWarHulk, CovertHero = true, TechHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "Bruce Banner", Expansion = LegendarySet.WorldWarHulk, StrengthHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Caiera", Expansion = LegendarySet.WorldWarHulk, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Warbound, Female = true });
+            heroes.Add(new Hero { Name = "Gladiator Hulk", Expansion = LegendarySet.WorldWarHulk, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Warbound, Male = true });
+            heroes.Add(new Hero { Name = "Hiroim", Expansion = LegendarySet.WorldWarHulk, CovertHero = true, StrengthHero = true, Team = LegendaryTeam.Warbound, Male = true });
+            heroes.Add(new Hero { Name = "Hulkbuster Iron Man", Expansion = LegendarySet.WorldWarHulk, StrengthHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Joe Fixit", Expansion = LegendarySet.WorldWarHulk, CovertHero = true, StrengthHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "Korg", Expansion = LegendarySet.WorldWarHulk, StrengthHero = true, Team = LegendaryTeam.Warbound, Male = true });
+            heroes.Add(new Hero { Name = "Miek", Expansion = LegendarySet.WorldWarHulk, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.Warbound, Male = true });
+            heroes.Add(new Hero { Name = "Namora", Expansion = LegendarySet.WorldWarHulk, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.None, Female = true });
+            heroes.Add(new Hero { Name = "Rick Jones", Expansion = LegendarySet.WorldWarHulk, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "She-Hulk", Expansion = LegendarySet.WorldWarHulk, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Female = true });
+            heroes.Add(new Hero { Name = "Skaar, Son of Hulk", Expansion = LegendarySet.WorldWarHulk, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.None, Male = true });
+
+            //Ant-Man
+            heroes.Add(new Hero { Name = "Ant-Man", Expansion = LegendarySet.AntMan, CovertHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Black Knight", Expansion = LegendarySet.AntMan, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Jocasta", Expansion = LegendarySet.AntMan, RangedHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Female = true });
+            heroes.Add(new Hero { Name = "Wasp", Expansion = LegendarySet.AntMan, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Avengers, Female = true });
+            heroes.Add(new Hero { Name = "Wonder Man", Expansion = LegendarySet.AntMan, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Male = true });
+
+            //Venom
+            heroes.Add(new Hero { Name = "Agent Venom", Expansion = LegendarySet.Venom, CovertHero = true, TechHero = true, Team = LegendaryTeam.Venomverse, Male = true });
+            heroes.Add(new Hero { Name = "Host Rider", Expansion = LegendarySet.Venom, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Venomverse, Male = true });
+            heroes.Add(new Hero { Name = "Venom Rocket", Expansion = LegendarySet.Venom, RangedHero = true, TechHero = true, Team = LegendaryTeam.Venomverse, Male = true });
+            heroes.Add(new Hero { Name = "Venompool", Expansion = LegendarySet.Venom, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.Venomverse, Male = true });
+            heroes.Add(new Hero { Name = "Venomized Dr. Strange", Expansion = LegendarySet.Venom, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Venomverse, Male = true });
 
             // The team pick lists offer every team a hero carries, so they follow the heroes.
             HeroicTeams = heroes.Select(h => h.Team.Name).Where(t => !string.IsNullOrEmpty(t)).Distinct().OrderBy(t => t).ToList();
