@@ -30,6 +30,15 @@ public class CatalogueTests
     [InlineData("Secret Wars Vol 2")]
     [InlineData("Captain America")]
     [InlineData("Civil War")]
+    [InlineData("Deadpool")]
+    [InlineData("Noir")]
+    [InlineData("X-Men")]
+    [InlineData("Spider-Man Homecoming")]
+    [InlineData("Champions")]
+    [InlineData("World War Hulk")]
+    [InlineData("Phase 1")]
+    [InlineData("Ant-Man")]
+    [InlineData("Venom")]
     public void SetUpFromOneSetDrawsThatSetsCards(string setName)
     {
         var catalogue = new LegendaryRepository();
