@@ -22,6 +22,15 @@ public class CatalogueTests
 
     [Theory]
     [InlineData("Core")]
+    [InlineData("Dimensions")]
+    [InlineData("Revelations")]
+    [InlineData("S.H.I.E.L.D.")]
+    [InlineData("Heroes Of Asgard")]
+    [InlineData("New Mutants")]
+    [InlineData("Into The Cosmos")]
+    [InlineData("Realm Of Kings")]
+    [InlineData("Annihilation")]
+    [InlineData("Messiah Complex")]
     public void SetUpFromOneSetDrawsThatSetsCards(string setName)
     {
         var catalogue = new LegendaryRepository();

@@ -18,6 +18,45 @@ namespace LegendaryRandomizer.Service.Repositories
             masterMinds.Add(new MasterMind { Name = "Loki", Expansion = LegendarySet.Core, Attack = 10, AlwaysLeads = "Enemies of Asgard" });
             masterMinds.Add(new MasterMind { Name = "Magneto", Expansion = LegendarySet.Core, Attack = 8, AlwaysLeads = "Brotherhood" });
             masterMinds.Add(new MasterMind { Name = "Red Skull", Expansion = LegendarySet.Core, Attack = 7, AlwaysLeads = "HYDRA" });
+
+            //Dimensions
+            masterMinds.Add(new MasterMind { Name = "J'son", Expansion = LegendarySet.Dimensions, Attack = 9, EpicAttack = 11, AlwaysLeads = "Spider-Infected" });
+            masterMinds.Add(new MasterMind { Name = "Mojo", Expansion = LegendarySet.Dimensions, Attack = 6, EpicAttack = 7, AlwaysLeads = "Mojoverse" });
+
+            //Revelations
+            masterMinds.Add(new MasterMind { Name = "Grim Reaper", Expansion = LegendarySet.Revelations, Attack = 8, EpicAttack = 9, AlwaysLeads = "Lethal Legion" });
+            masterMinds.Add(new MasterMind { Name = "Mandarin", Expansion = LegendarySet.Revelations, Attack = 16, EpicAttack = 18, AlwaysLeads = "Mandarin's Rings" });
+            masterMinds.Add(new MasterMind { Name = "The Hood", Expansion = LegendarySet.Revelations, Attack = 9, EpicAttack = 10, AlwaysLeads = "Dark Avengers" });
+
+            //S.H.I.E.L.D.
+            masterMinds.Add(new MasterMind { Name = "Hydra High Council", Expansion = LegendarySet.SHIELD, Attack = 10, EpicAttack = 12, AlwaysLeads = "Hydra Elite" });
+            masterMinds.Add(new MasterMind { Name = "Hydra Super-Adaptoid", Expansion = LegendarySet.SHIELD, Attack = 9, EpicAttack = 11, AlwaysLeads = "A.I.M., Hydra Offshoot" });
+
+            //Heroes Of Asgard
+            masterMinds.Add(new MasterMind { Name = "Hela, Goddess of Death", Expansion = LegendarySet.Asgard, Attack = 10, EpicAttack = 12, AlwaysLeads = "Omens of Ragnarok" });
+            masterMinds.Add(new MasterMind { Name = "Malekith the Accursed", Expansion = LegendarySet.Asgard, Attack = 9, EpicAttack = 11, AlwaysLeads = "Dark Council" });
+
+            //New Mutants
+            masterMinds.Add(new MasterMind { Name = "Belasco, Demon Lord of Limbo", Expansion = LegendarySet.NewMutants, Attack = 10, EpicAttack = 12, AlwaysLeads = "Demons of Limbo" });
+            masterMinds.Add(new MasterMind { Name = "Emma Frost, The White Queen", Expansion = LegendarySet.NewMutants, Attack = 9, EpicAttack = 11, AlwaysLeads = "Hellions" });
+
+            //Into The Cosmos
+            masterMinds.Add(new MasterMind { Name = "Grandmaster", Expansion = LegendarySet.Cosmos, Attack = 10, EpicAttack = 11, AlwaysLeads = "Elders of the Universe" });
+            masterMinds.Add(new MasterMind { Name = "Magus", Expansion = LegendarySet.Cosmos, Attack = 10, EpicAttack = 12, AlwaysLeads = "Universal Church of Truth" });
+            masterMinds.Add(new MasterMind { Name = "The Beyonder", Expansion = LegendarySet.Cosmos, Attack = 13, EpicAttack = 14, AlwaysLeads = "Sidera Maris, Bridge Builders" });
+
+            //Realm Of Kings
+            masterMinds.Add(new MasterMind { Name = "Emperor Vulcan of the Shi'ar", Expansion = LegendarySet.RealmOfKings, Attack = 10, EpicAttack = 12, AlwaysLeads = "Shi'ar Imperial Elite" });
+            masterMinds.Add(new MasterMind { Name = "Maximus the Mad", Expansion = LegendarySet.RealmOfKings, Attack = 9, EpicAttack = 11, AlwaysLeads = "Inhuman Rebellion" });
+
+            //Annihilation
+            masterMinds.Add(new MasterMind { Name = "Annihilus", Expansion = LegendarySet.Annihilation, Attack = 10, EpicAttack = 12, AlwaysLeads = "Annihilation Wave" });
+            masterMinds.Add(new MasterMind { Name = "Blastaar", Expansion = LegendarySet.Annihilation, Attack = 9, EpicAttack = 11, AlwaysLeads = "Negative Zone Warriors" });
+
+            //Messiah Complex
+            masterMinds.Add(new MasterMind { Name = "Bastion, Fused Sentinel", Expansion = LegendarySet.MessiahComplex, Attack = 10, EpicAttack = 12, AlwaysLeads = "Purifiers" });
+            masterMinds.Add(new MasterMind { Name = "Exodus", Expansion = LegendarySet.MessiahComplex, Attack = 10, EpicAttack = 12, AlwaysLeads = "Acolytes" });
+            masterMinds.Add(new MasterMind { Name = "Lady Deathstrike", Expansion = LegendarySet.MessiahComplex, Attack = 9, EpicAttack = 11, AlwaysLeads = "Reavers" });
         }
 
         //Loads Villain and Henchmen Groups
@@ -36,6 +75,50 @@ namespace LegendaryRandomizer.Service.Repositories
             villianGroups.Add(new VillainGroup { Name = "Hand Ninjas", Expansion = LegendarySet.Core, Henchmen = true });
             villianGroups.Add(new VillainGroup { Name = "Savage Land Mutates", Expansion = LegendarySet.Core, Henchmen = true });
             villianGroups.Add(new VillainGroup { Name = "Sentinel", Expansion = LegendarySet.Core, Henchmen = true });
+
+            //Dimensions
+            villianGroups.Add(new VillainGroup { Name = "Mojoverse", Expansion = LegendarySet.Dimensions, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Spider-Infected", Expansion = LegendarySet.Dimensions, Henchmen = true });
+
+            //Revelations
+            villianGroups.Add(new VillainGroup { Name = "Dark Avengers", Expansion = LegendarySet.Revelations, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Lethal Legion", Expansion = LegendarySet.Revelations, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Hydra Base", Expansion = LegendarySet.Revelations, Henchmen = true });
+            villianGroups.Add(new VillainGroup { Name = "Mandarin's Rings", Expansion = LegendarySet.Revelations, Henchmen = true });
+
+            //S.H.I.E.L.D.
+            villianGroups.Add(new VillainGroup { Name = "A.I.M., Hydra Offshoot", Expansion = LegendarySet.SHIELD, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Hydra Elite", Expansion = LegendarySet.SHIELD, Villain = true });
+
+            //Heroes Of Asgard
+            villianGroups.Add(new VillainGroup { Name = "Dark Council", Expansion = LegendarySet.Asgard, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Omens of Ragnarok", Expansion = LegendarySet.Asgard, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Frost Giant Invaders", Expansion = LegendarySet.Asgard, Henchmen = true });
+
+            //New Mutants
+            villianGroups.Add(new VillainGroup { Name = "Demons of Limbo", Expansion = LegendarySet.NewMutants, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Hellions", Expansion = LegendarySet.NewMutants, Villain = true });
+
+            //Into The Cosmos
+            villianGroups.Add(new VillainGroup { Name = "Black Order of Thanos", Expansion = LegendarySet.Cosmos, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Elders of the Universe", Expansion = LegendarySet.Cosmos, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Universal Church of Truth", Expansion = LegendarySet.Cosmos, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Sidera Maris, Bridge Builders", Expansion = LegendarySet.Cosmos, Henchmen = true });
+
+            //Realm Of Kings
+            villianGroups.Add(new VillainGroup { Name = "Inhuman Rebellion", Expansion = LegendarySet.RealmOfKings, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Shi'ar Imperial Elite", Expansion = LegendarySet.RealmOfKings, Villain = true });
+
+            //Annihilation
+            villianGroups.Add(new VillainGroup { Name = "Annihilation Wave", Expansion = LegendarySet.Annihilation, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Negative Zone Warriors", Expansion = LegendarySet.Annihilation, Villain = true });
+
+            //Messiah Complex
+            villianGroups.Add(new VillainGroup { Name = "Acolytes", Expansion = LegendarySet.MessiahComplex, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Purifiers", Expansion = LegendarySet.MessiahComplex, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Reavers", Expansion = LegendarySet.MessiahComplex, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Mutant Response Division", Expansion = LegendarySet.MessiahComplex, Henchmen = true });
+            villianGroups.Add(new VillainGroup { Name = "Sapien League", Expansion = LegendarySet.MessiahComplex, Henchmen = true });
         }
 
         //Loads Heroes and the teams they carry
@@ -58,6 +141,76 @@ namespace LegendaryRandomizer.Service.Repositories
             heroes.Add(new Hero { Name = "Storm", Expansion = LegendarySet.Core, CovertHero = true, RangedHero = true, Team = LegendaryTeam.XMen, Female = true });
             heroes.Add(new Hero { Name = "Thor", Expansion = LegendarySet.Core, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Male = true });
             heroes.Add(new Hero { Name = "Wolverine", Expansion = LegendarySet.Core, InstinctHero = true, Team = LegendaryTeam.XMen, Male = true });
+
+            //Dimensions
+            heroes.Add(new Hero { Name = "Howard the Duck", Expansion = LegendarySet.Dimensions, CovertHero = true, TechHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "Jessica Jones", Expansion = LegendarySet.Dimensions, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.MarvelKnights, Female = true });
+            heroes.Add(new Hero { Name = "Man-Thing", Expansion = LegendarySet.Dimensions, CovertHero = true, StrengthHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "Ms. America", Expansion = LegendarySet.Dimensions, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Female = true });
+            heroes.Add(new Hero { Name = "Squirrel Girl", Expansion = LegendarySet.Dimensions, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.Avengers, Female = true });
+
+            //Revelations
+            heroes.Add(new Hero { Name = "Captain Marvel (Revelations)", Expansion = LegendarySet.Revelations, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Female = true });
+            heroes.Add(new Hero { Name = "Darkhawk", Expansion = LegendarySet.Revelations, RangedHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Hellcat", Expansion = LegendarySet.Revelations, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.Avengers, Female = true });
+            heroes.Add(new Hero { Name = "Photon", Expansion = LegendarySet.Revelations, RangedHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Female = true });
+            heroes.Add(new Hero { Name = "Quicksilver", Expansion = LegendarySet.Revelations, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Ronin", Expansion = LegendarySet.Revelations, CovertHero = true, InstinctHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Scarlet Witch", Expansion = LegendarySet.Revelations, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Avengers, Female = true });
+            heroes.Add(new Hero { Name = "Speed", Expansion = LegendarySet.Revelations, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "War Machine", Expansion = LegendarySet.Revelations, RangedHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+
+            //S.H.I.E.L.D.
+            heroes.Add(new Hero { Name = "Agent Phil Coulson", Expansion = LegendarySet.SHIELD, CovertHero = true, TechHero = true, Team = LegendaryTeam.SHIELD, Male = true });
+            heroes.Add(new Hero { Name = "Deathlok", Expansion = LegendarySet.SHIELD, StrengthHero = true, TechHero = true, Team = LegendaryTeam.SHIELD, Male = true });
+            heroes.Add(new Hero { Name = "Maria Hill", Expansion = LegendarySet.SHIELD, CovertHero = true, TechHero = true, Team = LegendaryTeam.SHIELD, Female = true });
+            heroes.Add(new Hero { Name = "Mockingbird", Expansion = LegendarySet.SHIELD, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.SHIELD, Female = true });
+            heroes.Add(new Hero { Name = "Quake", Expansion = LegendarySet.SHIELD, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.SHIELD, Female = true });
+
+            //Heroes Of Asgard
+            heroes.Add(new Hero { Name = "Beta Ray Bill", Expansion = LegendarySet.Asgard, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.HeroesOfAsgard, Male = true });
+            heroes.Add(new Hero { Name = "Lady Sif", Expansion = LegendarySet.Asgard, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.HeroesOfAsgard, Female = true });
+            heroes.Add(new Hero { Name = "Thor (Heroes Of Asgard)", Expansion = LegendarySet.Asgard, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.HeroesOfAsgard, Male = true });
+            heroes.Add(new Hero { Name = "Valkyrie", Expansion = LegendarySet.Asgard, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.HeroesOfAsgard, Female = true });
+            heroes.Add(new Hero { Name = "Warriors Three", Expansion = LegendarySet.Asgard, CovertHero = true, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.HeroesOfAsgard, Male = true });
+
+            //New Mutants
+            heroes.Add(new Hero { Name = "Karma", Expansion = LegendarySet.NewMutants, CovertHero = true, RangedHero = true, Team = LegendaryTeam.XMen, Female = true });
+            heroes.Add(new Hero { Name = "Magik (New Mutants)", Expansion = LegendarySet.NewMutants, CovertHero = true, RangedHero = true, Team = LegendaryTeam.XMen, Female = true });
+            heroes.Add(new Hero { Name = "Mirage", Expansion = LegendarySet.NewMutants, CovertHero = true, RangedHero = true, Team = LegendaryTeam.XMen, Female = true });
+            heroes.Add(new Hero { Name = "Sunspot", Expansion = LegendarySet.NewMutants, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.XMen, Male = true });
+            heroes.Add(new Hero { Name = "Wolfsbane", Expansion = LegendarySet.NewMutants, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.XMen, Female = true });
+
+            //Into The Cosmos
+            heroes.Add(new Hero { Name = "Adam Warlock", Expansion = LegendarySet.Cosmos, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Guardians, Male = true });
+            heroes.Add(new Hero { Name = "Captain Mar-Vell", Expansion = LegendarySet.Cosmos, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Moondragon", Expansion = LegendarySet.Cosmos, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Guardians, Female = true });
+            heroes.Add(new Hero { Name = "Nova (Into The Cosmos)", Expansion = LegendarySet.Cosmos, NovaHero = true, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "Phyla-Vell", Expansion = LegendarySet.Cosmos, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Guardians, Female = true });
+            heroes.Add(new Hero { Name = "Quasar", Expansion = LegendarySet.Cosmos, RangedHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+
+            //Realm Of Kings
+            heroes.Add(new Hero { Name = "Black Bolt (Realm Of Kings)", Expansion = LegendarySet.RealmOfKings, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Inhumans, Male = true });
+            heroes.Add(new Hero { Name = "Crystal", Expansion = LegendarySet.RealmOfKings, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Inhumans, Female = true });
+            heroes.Add(new Hero { Name = "Gorgon", Expansion = LegendarySet.RealmOfKings, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Inhumans, Male = true });
+            heroes.Add(new Hero { Name = "Karnak", Expansion = LegendarySet.RealmOfKings, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.Inhumans, Male = true });
+            heroes.Add(new Hero { Name = "Medusa", Expansion = LegendarySet.RealmOfKings, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.Inhumans, Female = true });
+
+            //Annihilation
+            heroes.Add(new Hero { Name = "Brainstorm", Expansion = LegendarySet.Annihilation, RangedHero = true, TechHero = true, Team = LegendaryTeam.FantasticFour, Female = true });
+            heroes.Add(new Hero { Name = "Fantastic Four", Expansion = LegendarySet.Annihilation, RangedHero = true, StrengthHero = true, TechHero = true, Team = LegendaryTeam.FantasticFour, Female = true, Male = true });
+            heroes.Add(new Hero { Name = "Heralds of Galactus", Expansion = LegendarySet.Annihilation, CovertHero = true, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.None, Female = true, Male = true });
+            heroes.Add(new Hero { Name = "Psi-Lord", Expansion = LegendarySet.Annihilation, CovertHero = true, RangedHero = true, Team = LegendaryTeam.FantasticFour, Male = true });
+            heroes.Add(new Hero { Name = "Super-Skrull", Expansion = LegendarySet.Annihilation, CovertHero = true, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.None, Male = true });
+
+            //Messiah Complex
+            heroes.Add(new Hero { Name = "Layla Miller", Expansion = LegendarySet.MessiahComplex, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.XFactorInvestigations, Female = true });
+            heroes.Add(new Hero { Name = "M", Expansion = LegendarySet.MessiahComplex, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.XFactorInvestigations, Female = true });
+            heroes.Add(new Hero { Name = "Multiple Man", Expansion = LegendarySet.MessiahComplex, CovertHero = true, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.XFactorInvestigations, Male = true });
+            heroes.Add(new Hero { Name = "Rictor", Expansion = LegendarySet.MessiahComplex, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.XFactorInvestigations, Male = true });
+            heroes.Add(new Hero { Name = "Shatterstar", Expansion = LegendarySet.MessiahComplex, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.XFactorInvestigations, Male = true });
+            heroes.Add(new Hero { Name = "Siryn", Expansion = LegendarySet.MessiahComplex, RangedHero = true, Team = LegendaryTeam.XFactorInvestigations, Female = true });
+            heroes.Add(new Hero { Name = "Strong Guy", Expansion = LegendarySet.MessiahComplex, StrengthHero = true, Team = LegendaryTeam.XFactorInvestigations, Male = true });
 
             // The team pick lists offer every team a hero carries, so they follow the heroes.
             HeroicTeams = heroes.Select(h => h.Team.Name).Where(t => !string.IsNullOrEmpty(t)).Distinct().OrderBy(t => t).ToList();
