@@ -39,6 +39,15 @@ public class CatalogueTests
     [InlineData("Phase 1")]
     [InlineData("Ant-Man")]
     [InlineData("Venom")]
+    [InlineData("Dimensions")]
+    [InlineData("Revelations")]
+    [InlineData("S.H.I.E.L.D.")]
+    [InlineData("Heroes Of Asgard")]
+    [InlineData("New Mutants")]
+    [InlineData("Into The Cosmos")]
+    [InlineData("Realm Of Kings")]
+    [InlineData("Annihilation")]
+    [InlineData("Messiah Complex")]
     public void SetUpFromOneSetDrawsThatSetsCards(string setName)
     {
         var catalogue = new LegendaryRepository();
