@@ -22,6 +22,14 @@ public class CatalogueTests
 
     [Theory]
     [InlineData("Core")]
+    [InlineData("Doctor Strange and the Shadows of Nightmare")]
+    [InlineData("Marvel Studios Guardians of the Galaxy")]
+    [InlineData("Black Panther")]
+    [InlineData("Black Widow")]
+    [InlineData("Infinity Saga")]
+    [InlineData("Midnight Sons")]
+    [InlineData("What If..?")]
+    [InlineData("Ant-Man and the Wasp")]
     public void SetUpFromOneSetDrawsThatSetsCards(string setName)
     {
         var catalogue = new LegendaryRepository();

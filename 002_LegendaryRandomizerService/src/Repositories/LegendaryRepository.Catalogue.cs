@@ -18,6 +18,38 @@ namespace LegendaryRandomizer.Service.Repositories
             masterMinds.Add(new MasterMind { Name = "Loki", Expansion = LegendarySet.Core, Attack = 10, AlwaysLeads = "Enemies of Asgard" });
             masterMinds.Add(new MasterMind { Name = "Magneto", Expansion = LegendarySet.Core, Attack = 8, AlwaysLeads = "Brotherhood" });
             masterMinds.Add(new MasterMind { Name = "Red Skull", Expansion = LegendarySet.Core, Attack = 7, AlwaysLeads = "HYDRA" });
+
+            //Doctor Strange and the Shadows of Nightmare
+            masterMinds.Add(new MasterMind { Name = "Dormammu", Expansion = LegendarySet.DoctorStrange, Attack = 12, EpicAttack = 14, AlwaysLeads = "Lords of the Netherworld" });
+            masterMinds.Add(new MasterMind { Name = "Nightmare", Expansion = LegendarySet.DoctorStrange, Attack = 10, EpicAttack = 12, AlwaysLeads = "Fear Lords" });
+
+            //Marvel Studios Guardians of the Galaxy
+            masterMinds.Add(new MasterMind { Name = "Ego, the Living Planet", Expansion = LegendarySet.MarvelGuardians, Attack = 12, EpicAttack = 14, AlwaysLeads = "Ravagers" });
+            masterMinds.Add(new MasterMind { Name = "Ronan the Accuser", Expansion = LegendarySet.MarvelGuardians, Attack = 10, EpicAttack = 12, AlwaysLeads = "Sakaaran Mercenaries" });
+
+            //Black Panther
+            masterMinds.Add(new MasterMind { Name = "Killmonger", Expansion = LegendarySet.BlackPanther, Attack = 10, EpicAttack = 12, AlwaysLeads = "Killmonger's League" });
+            masterMinds.Add(new MasterMind { Name = "Klaw", Expansion = LegendarySet.BlackPanther, Attack = 9, EpicAttack = 11, AlwaysLeads = "Enemies of Wakanda" });
+
+            //Black Widow
+            masterMinds.Add(new MasterMind { Name = "Madame Hydra", Expansion = LegendarySet.BlackWidow, Attack = 10, EpicAttack = 12, AlwaysLeads = "Elite Assassins" });
+            masterMinds.Add(new MasterMind { Name = "Taskmaster", Expansion = LegendarySet.BlackWidow, Attack = 9, EpicAttack = 11, AlwaysLeads = "Taskmaster's Thunderbolts" });
+
+            //Infinity Saga
+            masterMinds.Add(new MasterMind { Name = "Agatha Harkness", Expansion = LegendarySet.InfinitySaga, Attack = 10, EpicAttack = 12, AlwaysLeads = "S.W.O.R.D." });
+            masterMinds.Add(new MasterMind { Name = "Thanos (IS)", Expansion = LegendarySet.InfinitySaga, Attack = 13, EpicAttack = 15, AlwaysLeads = "Children of Thanos" });
+
+            //Midnight Sons
+            masterMinds.Add(new MasterMind { Name = "Lilith, Mother Of Demons", Expansion = LegendarySet.MidnightSons, Attack = 11, EpicAttack = 13, AlwaysLeads = "Lilin" });
+            masterMinds.Add(new MasterMind { Name = "Zarathos", Expansion = LegendarySet.MidnightSons, Attack = 12, EpicAttack = 14, AlwaysLeads = "Cult of Zarathos" });
+
+            //What If..?
+            masterMinds.Add(new MasterMind { Name = "Infinity Ultron", Expansion = LegendarySet.WhatIf, Attack = 13, EpicAttack = 15, AlwaysLeads = "Ultron Sentries" });
+            masterMinds.Add(new MasterMind { Name = "Zombie Scarlet Witch", Expansion = LegendarySet.WhatIf, Attack = 11, EpicAttack = 13, AlwaysLeads = "Zombie Avengers" });
+
+            //Ant-Man and the Wasp
+            masterMinds.Add(new MasterMind { Name = "Ghost", Expansion = LegendarySet.AntManWasp, Attack = 9, EpicAttack = 11, AlwaysLeads = "Sonny Burch's Gang" });
+            masterMinds.Add(new MasterMind { Name = "Kang the Conqueror", Expansion = LegendarySet.AntManWasp, Attack = 12, EpicAttack = 14, AlwaysLeads = "Quantum Realm" });
         }
 
         //Loads Villain and Henchmen Groups
@@ -36,6 +68,46 @@ namespace LegendaryRandomizer.Service.Repositories
             villianGroups.Add(new VillainGroup { Name = "Hand Ninjas", Expansion = LegendarySet.Core, Henchmen = true });
             villianGroups.Add(new VillainGroup { Name = "Savage Land Mutates", Expansion = LegendarySet.Core, Henchmen = true });
             villianGroups.Add(new VillainGroup { Name = "Sentinel", Expansion = LegendarySet.Core, Henchmen = true });
+
+            //Doctor Strange and the Shadows of Nightmare
+            villianGroups.Add(new VillainGroup { Name = "Fear Lords", Expansion = LegendarySet.DoctorStrange, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Lords of the Netherworld", Expansion = LegendarySet.DoctorStrange, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Mindless Ones", Expansion = LegendarySet.DoctorStrange, Henchmen = true });
+
+            //Marvel Studios Guardians of the Galaxy
+            villianGroups.Add(new VillainGroup { Name = "Ravagers", Expansion = LegendarySet.MarvelGuardians, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Sovereign", Expansion = LegendarySet.MarvelGuardians, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Sakaaran Mercenaries", Expansion = LegendarySet.MarvelGuardians, Henchmen = true });
+
+            //Black Panther
+            villianGroups.Add(new VillainGroup { Name = "Enemies of Wakanda", Expansion = LegendarySet.BlackPanther, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Killmonger's League", Expansion = LegendarySet.BlackPanther, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Death Regiment", Expansion = LegendarySet.BlackPanther, Henchmen = true });
+
+            //Black Widow
+            villianGroups.Add(new VillainGroup { Name = "Elite Assassins", Expansion = LegendarySet.BlackWidow, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Taskmaster's Thunderbolts", Expansion = LegendarySet.BlackWidow, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Widow Assassins", Expansion = LegendarySet.BlackWidow, Henchmen = true });
+
+            //Infinity Saga
+            villianGroups.Add(new VillainGroup { Name = "Children of Thanos", Expansion = LegendarySet.InfinitySaga, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "S.W.O.R.D.", Expansion = LegendarySet.InfinitySaga, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Outriders", Expansion = LegendarySet.InfinitySaga, Henchmen = true });
+
+            //Midnight Sons
+            villianGroups.Add(new VillainGroup { Name = "Cult of Zarathos", Expansion = LegendarySet.MidnightSons, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Lilin", Expansion = LegendarySet.MidnightSons, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Demon Spawn", Expansion = LegendarySet.MidnightSons, Henchmen = true });
+
+            //What If..?
+            villianGroups.Add(new VillainGroup { Name = "Intergalactic Party Animals", Expansion = LegendarySet.WhatIf, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Zombie Avengers", Expansion = LegendarySet.WhatIf, Villain = true, RiseOfTheLivingDead = true });
+            villianGroups.Add(new VillainGroup { Name = "Ultron Sentries", Expansion = LegendarySet.WhatIf, Henchmen = true });
+
+            //Ant-Man and the Wasp
+            villianGroups.Add(new VillainGroup { Name = "Quantum Realm", Expansion = LegendarySet.AntManWasp, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Sonny Burch's Gang", Expansion = LegendarySet.AntManWasp, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Quantum Mercenaries", Expansion = LegendarySet.AntManWasp, Henchmen = true });
         }
 
         //Loads Heroes and the teams they carry
@@ -58,6 +130,62 @@ namespace LegendaryRandomizer.Service.Repositories
             heroes.Add(new Hero { Name = "Storm", Expansion = LegendarySet.Core, CovertHero = true, RangedHero = true, Team = LegendaryTeam.XMen, Female = true });
             heroes.Add(new Hero { Name = "Thor", Expansion = LegendarySet.Core, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Male = true });
             heroes.Add(new Hero { Name = "Wolverine", Expansion = LegendarySet.Core, InstinctHero = true, Team = LegendaryTeam.XMen, Male = true });
+
+            //Doctor Strange and the Shadows of Nightmare
+            heroes.Add(new Hero { Name = "Clea", Expansion = LegendarySet.DoctorStrange, CovertHero = true, RangedHero = true, Team = LegendaryTeam.None, Female = true });
+            heroes.Add(new Hero { Name = "Doctor Strange (DS)", Expansion = LegendarySet.DoctorStrange, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Doctor Voodoo", Expansion = LegendarySet.DoctorStrange, CovertHero = true, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "The Ancient One", Expansion = LegendarySet.DoctorStrange, CovertHero = true, InstinctHero = true, RangedHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "Wong", Expansion = LegendarySet.DoctorStrange, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.None, Male = true });
+
+            //Marvel Studios Guardians of the Galaxy
+            heroes.Add(new Hero { Name = "Drax (MGotG)", Expansion = LegendarySet.MarvelGuardians, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Guardians, Male = true });
+            heroes.Add(new Hero { Name = "Gamora (MGotG)", Expansion = LegendarySet.MarvelGuardians, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.Guardians, Female = true });
+            heroes.Add(new Hero { Name = "Groot (MGotG)", Expansion = LegendarySet.MarvelGuardians, StrengthHero = true, Team = LegendaryTeam.Guardians, Male = true });
+            heroes.Add(new Hero { Name = "Rocket (MGotG)", Expansion = LegendarySet.MarvelGuardians, RangedHero = true, TechHero = true, Team = LegendaryTeam.Guardians, Male = true });
+            heroes.Add(new Hero { Name = "Star-Lord (MGotG)", Expansion = LegendarySet.MarvelGuardians, InstinctHero = true, RangedHero = true, TechHero = true, Team = LegendaryTeam.Guardians, Male = true });
+
+            //Black Panther
+            heroes.Add(new Hero { Name = "Black Panther (BP)", Expansion = LegendarySet.BlackPanther, CovertHero = true, InstinctHero = true, TechHero = true, Team = LegendaryTeam.HeroesOfWakanda, Male = true });
+            heroes.Add(new Hero { Name = "Okoye", Expansion = LegendarySet.BlackPanther, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.HeroesOfWakanda, Female = true });
+            heroes.Add(new Hero { Name = "Shuri", Expansion = LegendarySet.BlackPanther, RangedHero = true, TechHero = true, Team = LegendaryTeam.HeroesOfWakanda, Female = true });
+            heroes.Add(new Hero { Name = "Storm (BP)", Expansion = LegendarySet.BlackPanther, CovertHero = true, RangedHero = true, Team = LegendaryTeam.XMen, Female = true });
+            heroes.Add(new Hero { Name = "White Wolf", Expansion = LegendarySet.BlackPanther, CovertHero = true, TechHero = true, Team = LegendaryTeam.HeroesOfWakanda, Male = true });
+
+            //Black Widow
+            heroes.Add(new Hero { Name = "Black Widow (BW)", Expansion = LegendarySet.BlackWidow, CovertHero = true, InstinctHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Female = true });
+            heroes.Add(new Hero { Name = "Hawkeye (BW)", Expansion = LegendarySet.BlackWidow, InstinctHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Red Guardian", Expansion = LegendarySet.BlackWidow, StrengthHero = true, TechHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "White Widow", Expansion = LegendarySet.BlackWidow, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.None, Female = true });
+            heroes.Add(new Hero { Name = "Winter Soldier (BW)", Expansion = LegendarySet.BlackWidow, CovertHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+
+            //Infinity Saga
+            heroes.Add(new Hero { Name = "Captain Marvel (IS)", Expansion = LegendarySet.InfinitySaga, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Female = true });
+            heroes.Add(new Hero { Name = "Nebula (IS)", Expansion = LegendarySet.InfinitySaga, CovertHero = true, TechHero = true, Team = LegendaryTeam.Guardians, Female = true });
+            heroes.Add(new Hero { Name = "Professor Hulk", Expansion = LegendarySet.InfinitySaga, StrengthHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Scarlet Witch (IS)", Expansion = LegendarySet.InfinitySaga, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Avengers, Female = true });
+            heroes.Add(new Hero { Name = "Vision (IS)", Expansion = LegendarySet.InfinitySaga, RangedHero = true, StrengthHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+
+            //Midnight Sons
+            heroes.Add(new Hero { Name = "Blade (MS)", Expansion = LegendarySet.MidnightSons, CovertHero = true, InstinctHero = true, TechHero = true, BladeHero = true, Team = LegendaryTeam.MarvelKnights, Male = true });
+            heroes.Add(new Hero { Name = "Elsa Bloodstone", Expansion = LegendarySet.MidnightSons, RangedHero = true, TechHero = true, Team = LegendaryTeam.MarvelKnights, Female = true });
+            heroes.Add(new Hero { Name = "Ghost Rider (MS)", Expansion = LegendarySet.MidnightSons, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.MarvelKnights, Male = true });
+            heroes.Add(new Hero { Name = "Morbius", Expansion = LegendarySet.MidnightSons, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.MarvelKnights, Male = true });
+            heroes.Add(new Hero { Name = "Werewolf by Night", Expansion = LegendarySet.MidnightSons, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.MarvelKnights, Male = true });
+
+            //What If..?
+            heroes.Add(new Hero { Name = "Captain Carter", Expansion = LegendarySet.WhatIf, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Multiverse, Female = true });
+            heroes.Add(new Hero { Name = "Party Thor", Expansion = LegendarySet.WhatIf, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Multiverse, Male = true });
+            heroes.Add(new Hero { Name = "Star-Lord T'Challa", Expansion = LegendarySet.WhatIf, CovertHero = true, TechHero = true, Team = LegendaryTeam.Multiverse, Male = true });
+            heroes.Add(new Hero { Name = "Strange Supreme", Expansion = LegendarySet.WhatIf, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Multiverse, Male = true });
+            heroes.Add(new Hero { Name = "Zombie Hunter Spidey", Expansion = LegendarySet.WhatIf, InstinctHero = true, StrengthHero = true, TechHero = true, Team = LegendaryTeam.Multiverse, Male = true });
+
+            //Ant-Man and the Wasp
+            heroes.Add(new Hero { Name = "Ant-Man (AW)", Expansion = LegendarySet.AntManWasp, StrengthHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Cassie Lang", Expansion = LegendarySet.AntManWasp, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.None, Female = true });
+            heroes.Add(new Hero { Name = "Hank Pym", Expansion = LegendarySet.AntManWasp, RangedHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
+            heroes.Add(new Hero { Name = "Janet Van Dyne", Expansion = LegendarySet.AntManWasp, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Avengers, Female = true });
+            heroes.Add(new Hero { Name = "Wasp (AW)", Expansion = LegendarySet.AntManWasp, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Avengers, Female = true });
 
             // The team pick lists offer every team a hero carries, so they follow the heroes.
             HeroicTeams = heroes.Select(h => h.Team.Name).Where(t => !string.IsNullOrEmpty(t)).Distinct().OrderBy(t => t).ToList();
