@@ -22,6 +22,13 @@ public class CatalogueTests
 
     [Theory]
     [InlineData("Core")]
+    [InlineData("Villains")]
+    [InlineData("Fear Itself")]
+    [InlineData("Big Trouble in Little China")]
+    [InlineData("Buffy")]
+    [InlineData("James Bond")]
+    [InlineData("James Bond Expansion")]
+    [InlineData("The Spy Who Loved Me")]
     public void SetUpFromOneSetDrawsThatSetsCards(string setName)
     {
         var catalogue = new LegendaryRepository();

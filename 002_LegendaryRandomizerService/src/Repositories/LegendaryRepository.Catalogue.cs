@@ -18,6 +18,39 @@ namespace LegendaryRandomizer.Service.Repositories
             masterMinds.Add(new MasterMind { Name = "Loki", Expansion = LegendarySet.Core, Attack = 10, AlwaysLeads = "Enemies of Asgard" });
             masterMinds.Add(new MasterMind { Name = "Magneto", Expansion = LegendarySet.Core, Attack = 8, AlwaysLeads = "Brotherhood" });
             masterMinds.Add(new MasterMind { Name = "Red Skull", Expansion = LegendarySet.Core, Attack = 7, AlwaysLeads = "HYDRA" });
+
+            //Villains
+            masterMinds.Add(new MasterMind { Name = "Dr. Strange", Expansion = LegendarySet.Villains, Commander = true, Attack = 8, AlwaysLeads = "Defenders" });
+            masterMinds.Add(new MasterMind { Name = "Nick Fury", Expansion = LegendarySet.Villains, Commander = true, Attack = 9, AlwaysLeads = "S.H.I.E.L.D. Assault Squad" });
+            masterMinds.Add(new MasterMind { Name = "Odin", Expansion = LegendarySet.Villains, Commander = true, Attack = 10, AlwaysLeads = "Asgardian Warriors" });
+            masterMinds.Add(new MasterMind { Name = "Professor X", Expansion = LegendarySet.Villains, Commander = true, Attack = 9, AlwaysLeads = "X-Men First Class" });
+
+            //Fear Itself
+            masterMinds.Add(new MasterMind { Name = "Uru-Enchanted Iron Man", Expansion = LegendarySet.FearItself, Commander = true, Attack = 9, AlwaysLeads = "Uru-Enchanted Weapons" });
+
+            //Big Trouble in Little China
+            masterMinds.Add(new MasterMind { Name = "David Lo Pan", Expansion = LegendarySet.BigTrouble, Attack = 9, AlwaysLeads = "Wing Kong Exchange" });
+            masterMinds.Add(new MasterMind { Name = "Sorcerous Lo Pan", Expansion = LegendarySet.BigTrouble, Attack = 10, AlwaysLeads = "The Three Storms" });
+
+            //Buffy
+            masterMinds.Add(new MasterMind { Name = "Adam", Expansion = LegendarySet.Buffy, Attack = 10, AlwaysLeads = "Initiative Experiments" });
+            masterMinds.Add(new MasterMind { Name = "Glory", Expansion = LegendarySet.Buffy, Attack = 11, AlwaysLeads = "Glory's Minions" });
+            masterMinds.Add(new MasterMind { Name = "Mayor Wilkins", Expansion = LegendarySet.Buffy, Attack = 9, AlwaysLeads = "Vampires" });
+            masterMinds.Add(new MasterMind { Name = "The First", Expansion = LegendarySet.Buffy, Attack = 10, AlwaysLeads = "Bringers" });
+            masterMinds.Add(new MasterMind { Name = "The Master", Expansion = LegendarySet.Buffy, Attack = 9, AlwaysLeads = "Order of Aurelius" });
+
+            //James Bond
+            masterMinds.Add(new MasterMind { Name = "Alec Trevelyan", Expansion = LegendarySet.Bond, Attack = 9, AlwaysLeads = "Janus Syndicate" });
+            masterMinds.Add(new MasterMind { Name = "Auric Goldfinger", Expansion = LegendarySet.Bond, Attack = 9, AlwaysLeads = "Auric Enterprises" });
+            masterMinds.Add(new MasterMind { Name = "Dr. No", Expansion = LegendarySet.Bond, Attack = 8, AlwaysLeads = "SPECTRE" });
+            masterMinds.Add(new MasterMind { Name = "Le Chiffre", Expansion = LegendarySet.Bond, Attack = 8, AlwaysLeads = "Le Chiffre's Associates" });
+
+            //James Bond Expansion
+            masterMinds.Add(new MasterMind { Name = "Ernst Stavro Blofeld", Expansion = LegendarySet.BondExpansion, Attack = 10, AlwaysLeads = "Blofeld's Operatives" });
+            masterMinds.Add(new MasterMind { Name = "Kananga", Expansion = LegendarySet.BondExpansion, Attack = 9, AlwaysLeads = "Kananga's Operatives" });
+
+            //The Spy Who Loved Me
+            masterMinds.Add(new MasterMind { Name = "Karl Stromberg", Expansion = LegendarySet.BondSpyWhoLovedMe, Attack = 9, AlwaysLeads = "Stromberg's Assassins" });
         }
 
         //Loads Villain and Henchmen Groups
@@ -36,6 +69,56 @@ namespace LegendaryRandomizer.Service.Repositories
             villianGroups.Add(new VillainGroup { Name = "Hand Ninjas", Expansion = LegendarySet.Core, Henchmen = true });
             villianGroups.Add(new VillainGroup { Name = "Savage Land Mutates", Expansion = LegendarySet.Core, Henchmen = true });
             villianGroups.Add(new VillainGroup { Name = "Sentinel", Expansion = LegendarySet.Core, Henchmen = true });
+
+            //Villains
+            villianGroups.Add(new VillainGroup { Name = "Avengers", Expansion = LegendarySet.Villains, Villain = true, Adversary = true });
+            villianGroups.Add(new VillainGroup { Name = "Defenders", Expansion = LegendarySet.Villains, Villain = true, Adversary = true });
+            villianGroups.Add(new VillainGroup { Name = "Marvel Knights", Expansion = LegendarySet.Villains, Villain = true, Adversary = true });
+            villianGroups.Add(new VillainGroup { Name = "Spider Friends", Expansion = LegendarySet.Villains, Villain = true, Adversary = true });
+            villianGroups.Add(new VillainGroup { Name = "Uncanny Avengers", Expansion = LegendarySet.Villains, Villain = true, Adversary = true });
+            villianGroups.Add(new VillainGroup { Name = "Uncanny X-Men", Expansion = LegendarySet.Villains, Villain = true, Adversary = true });
+            villianGroups.Add(new VillainGroup { Name = "X-Men First Class", Expansion = LegendarySet.Villains, Villain = true, Adversary = true });
+            villianGroups.Add(new VillainGroup { Name = "Asgardian Warriors", Expansion = LegendarySet.Villains, Henchmen = true, Adversary = true });
+            villianGroups.Add(new VillainGroup { Name = "Cops", Expansion = LegendarySet.Villains, Henchmen = true, Adversary = true });
+            villianGroups.Add(new VillainGroup { Name = "Multiple Man", Expansion = LegendarySet.Villains, Henchmen = true, Adversary = true });
+            villianGroups.Add(new VillainGroup { Name = "S.H.I.E.L.D. Assault Squad", Expansion = LegendarySet.Villains, Henchmen = true, Adversary = true });
+
+            //Fear Itself
+            villianGroups.Add(new VillainGroup { Name = "Uru-Enchanted Weapons", Expansion = LegendarySet.FearItself, Villain = true, Adversary = true });
+
+            //Big Trouble in Little China
+            villianGroups.Add(new VillainGroup { Name = "The Three Storms", Expansion = LegendarySet.BigTrouble, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Wing Kong Exchange", Expansion = LegendarySet.BigTrouble, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Lords of Death", Expansion = LegendarySet.BigTrouble, Henchmen = true });
+            villianGroups.Add(new VillainGroup { Name = "Wing Kong Hatchet Men", Expansion = LegendarySet.BigTrouble, Henchmen = true });
+
+            //Buffy
+            villianGroups.Add(new VillainGroup { Name = "Initiative Experiments", Expansion = LegendarySet.Buffy, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Order of Aurelius", Expansion = LegendarySet.Buffy, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "The Gentlemen", Expansion = LegendarySet.Buffy, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "The Trio", Expansion = LegendarySet.Buffy, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Bringers", Expansion = LegendarySet.Buffy, Henchmen = true });
+            villianGroups.Add(new VillainGroup { Name = "Glory's Minions", Expansion = LegendarySet.Buffy, Henchmen = true });
+            villianGroups.Add(new VillainGroup { Name = "Turok-Han Vampires", Expansion = LegendarySet.Buffy, Henchmen = true });
+            villianGroups.Add(new VillainGroup { Name = "Vampires", Expansion = LegendarySet.Buffy, Henchmen = true });
+
+            //James Bond
+            villianGroups.Add(new VillainGroup { Name = "Auric Enterprises", Expansion = LegendarySet.Bond, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Janus Syndicate", Expansion = LegendarySet.Bond, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Le Chiffre's Associates", Expansion = LegendarySet.Bond, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "SPECTRE", Expansion = LegendarySet.Bond, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Crab Key Guards", Expansion = LegendarySet.Bond, Henchmen = true });
+            villianGroups.Add(new VillainGroup { Name = "Janus Soldiers", Expansion = LegendarySet.Bond, Henchmen = true });
+
+            //James Bond Expansion
+            villianGroups.Add(new VillainGroup { Name = "Blofeld's Operatives", Expansion = LegendarySet.BondExpansion, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Kananga's Operatives", Expansion = LegendarySet.BondExpansion, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Piz Gloria Guards", Expansion = LegendarySet.BondExpansion, Henchmen = true });
+            villianGroups.Add(new VillainGroup { Name = "San Monique Guards", Expansion = LegendarySet.BondExpansion, Henchmen = true });
+
+            //The Spy Who Loved Me
+            villianGroups.Add(new VillainGroup { Name = "Stromberg's Assassins", Expansion = LegendarySet.BondSpyWhoLovedMe, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Liparus Soldiers", Expansion = LegendarySet.BondSpyWhoLovedMe, Henchmen = true });
         }
 
         //Loads Heroes and the teams they carry
@@ -58,6 +141,78 @@ namespace LegendaryRandomizer.Service.Repositories
             heroes.Add(new Hero { Name = "Storm", Expansion = LegendarySet.Core, CovertHero = true, RangedHero = true, Team = LegendaryTeam.XMen, Female = true });
             heroes.Add(new Hero { Name = "Thor", Expansion = LegendarySet.Core, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Avengers, Male = true });
             heroes.Add(new Hero { Name = "Wolverine", Expansion = LegendarySet.Core, InstinctHero = true, Team = LegendaryTeam.XMen, Male = true });
+
+            //Villains
+            heroes.Add(new Hero { Name = "Bullseye", Expansion = LegendarySet.Villains, Ally = true, InstinctHero = true, RangedHero = true, Team = LegendaryTeam.CrimeSyndicate, Male = true });
+            heroes.Add(new Hero { Name = "Dr. Octopus", Expansion = LegendarySet.Villains, Ally = true, StrengthHero = true, TechHero = true, Team = LegendaryTeam.SinisterSix, Male = true });
+            heroes.Add(new Hero { Name = "Electro", Expansion = LegendarySet.Villains, Ally = true, RangedHero = true, TechHero = true, Team = LegendaryTeam.SinisterSix, Male = true });
+            heroes.Add(new Hero { Name = "Enchantress", Expansion = LegendarySet.Villains, Ally = true, CovertHero = true, RangedHero = true, Team = LegendaryTeam.FoesOfAsgard, Female = true });
+            heroes.Add(new Hero { Name = "Green Goblin", Expansion = LegendarySet.Villains, Ally = true, RangedHero = true, TechHero = true, Team = LegendaryTeam.SinisterSix, Male = true });
+            heroes.Add(new Hero { Name = "Juggernaut", Expansion = LegendarySet.Villains, Ally = true, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Brotherhood, Male = true });
+            heroes.Add(new Hero { Name = "Kingpin", Expansion = LegendarySet.Villains, Ally = true, CovertHero = true, StrengthHero = true, Team = LegendaryTeam.CrimeSyndicate, Male = true });
+            heroes.Add(new Hero { Name = "Kraven", Expansion = LegendarySet.Villains, Ally = true, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.SinisterSix, Male = true });
+            heroes.Add(new Hero { Name = "Loki", Expansion = LegendarySet.Villains, Ally = true, CovertHero = true, RangedHero = true, Team = LegendaryTeam.FoesOfAsgard, Male = true });
+            heroes.Add(new Hero { Name = "Magneto", Expansion = LegendarySet.Villains, Ally = true, RangedHero = true, StrengthHero = true, Team = LegendaryTeam.Brotherhood, Male = true });
+            heroes.Add(new Hero { Name = "Mysterio", Expansion = LegendarySet.Villains, Ally = true, CovertHero = true, TechHero = true, Team = LegendaryTeam.SinisterSix, Male = true });
+            heroes.Add(new Hero { Name = "Mystique", Expansion = LegendarySet.Villains, Ally = true, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.Brotherhood, Female = true });
+            heroes.Add(new Hero { Name = "Sabretooth", Expansion = LegendarySet.Villains, Ally = true, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Brotherhood, Male = true });
+            heroes.Add(new Hero { Name = "Ultron", Expansion = LegendarySet.Villains, Ally = true, RangedHero = true, TechHero = true, Team = LegendaryTeam.CrimeSyndicate, Male = true });
+            heroes.Add(new Hero { Name = "Venom", Expansion = LegendarySet.Villains, Ally = true, CovertHero = true, StrengthHero = true, Team = LegendaryTeam.SinisterSix, Male = true });
+
+            //Fear Itself
+            heroes.Add(new Hero { Name = "Greithoth, Breaker of Wills", Expansion = LegendarySet.FearItself, Ally = true, CovertHero = true, StrengthHero = true, Team = LegendaryTeam.FoesOfAsgard, Male = true });
+            heroes.Add(new Hero { Name = "Kuurth, Breaker of Stone", Expansion = LegendarySet.FearItself, Ally = true, StrengthHero = true, Team = LegendaryTeam.FoesOfAsgard, Male = true });
+            heroes.Add(new Hero { Name = "Nerkkod, Breaker of Oceans", Expansion = LegendarySet.FearItself, Ally = true, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.FoesOfAsgard, Male = true });
+            heroes.Add(new Hero { Name = "Nul, Breaker of Worlds", Expansion = LegendarySet.FearItself, Ally = true, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.FoesOfAsgard, Male = true });
+            heroes.Add(new Hero { Name = "Skadi", Expansion = LegendarySet.FearItself, Ally = true, CovertHero = true, RangedHero = true, Team = LegendaryTeam.HYDRA, Female = true });
+            heroes.Add(new Hero { Name = "Skirn, Breaker of Men", Expansion = LegendarySet.FearItself, Ally = true, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.FoesOfAsgard, Female = true });
+
+            //Big Trouble in Little China
+            heroes.Add(new Hero { Name = "Eddie Lee", Expansion = LegendarySet.BigTrouble, InstinctHero = true, TechHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "Egg Shen", Expansion = LegendarySet.BigTrouble, CovertHero = true, RangedHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "Gracie Law", Expansion = LegendarySet.BigTrouble, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.None, Female = true });
+            heroes.Add(new Hero { Name = "Jack Burton", Expansion = LegendarySet.BigTrouble, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "Margo", Expansion = LegendarySet.BigTrouble, CovertHero = true, TechHero = true, Team = LegendaryTeam.None, Female = true });
+            heroes.Add(new Hero { Name = "Miao Yin", Expansion = LegendarySet.BigTrouble, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.None, Female = true });
+            heroes.Add(new Hero { Name = "Wang Chi", Expansion = LegendarySet.BigTrouble, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.None, Male = true });
+
+            //Buffy
+            heroes.Add(new Hero { Name = "Angel (Buffy)", Expansion = LegendarySet.Buffy, CanBeDamned = true, CovertHero = true, StrengthHero = true, Team = LegendaryTeam.Supernatural, Male = true });
+            heroes.Add(new Hero { Name = "Anya", Expansion = LegendarySet.Buffy, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Supernatural, Female = true });
+            heroes.Add(new Hero { Name = "Buffy", Expansion = LegendarySet.Buffy, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Slayers, Female = true });
+            heroes.Add(new Hero { Name = "Cordelia", Expansion = LegendarySet.Buffy, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.Scoobies, Female = true });
+            heroes.Add(new Hero { Name = "Dawn", Expansion = LegendarySet.Buffy, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.Scoobies, Female = true });
+            heroes.Add(new Hero { Name = "Faith", Expansion = LegendarySet.Buffy, CanBeDamned = true, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Slayers, Female = true });
+            heroes.Add(new Hero { Name = "Giles", Expansion = LegendarySet.Buffy, RangedHero = true, TechHero = true, Team = LegendaryTeam.Watchers, Male = true });
+            heroes.Add(new Hero { Name = "Oz", Expansion = LegendarySet.Buffy, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Supernatural, Male = true });
+            heroes.Add(new Hero { Name = "Riley", Expansion = LegendarySet.Buffy, StrengthHero = true, TechHero = true, Team = LegendaryTeam.Initiative, Male = true });
+            heroes.Add(new Hero { Name = "Spike", Expansion = LegendarySet.Buffy, CanBeDamned = true, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.Supernatural, Male = true });
+            heroes.Add(new Hero { Name = "Tara", Expansion = LegendarySet.Buffy, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Scoobies, Female = true });
+            heroes.Add(new Hero { Name = "Wesley", Expansion = LegendarySet.Buffy, CovertHero = true, TechHero = true, Team = LegendaryTeam.Watchers, Male = true });
+            heroes.Add(new Hero { Name = "Willow", Expansion = LegendarySet.Buffy, CanBeDamned = true, RangedHero = true, TechHero = true, Team = LegendaryTeam.Scoobies, Female = true });
+            heroes.Add(new Hero { Name = "Xander", Expansion = LegendarySet.Buffy, InstinctHero = true, TechHero = true, Team = LegendaryTeam.Scoobies, Male = true });
+
+            //James Bond
+            heroes.Add(new Hero { Name = "Felix Leiter", Expansion = LegendarySet.Bond, RangedHero = true, TechHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "Honey Ryder", Expansion = LegendarySet.Bond, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.None, Female = true });
+            heroes.Add(new Hero { Name = "James Bond (Casino Royale)", Expansion = LegendarySet.Bond, JamesBond = true, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "James Bond (Dr. No)", Expansion = LegendarySet.Bond, JamesBond = true, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "James Bond (GoldenEye)", Expansion = LegendarySet.Bond, JamesBond = true, RangedHero = true, TechHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "James Bond (Goldfinger)", Expansion = LegendarySet.Bond, JamesBond = true, CovertHero = true, TechHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "Natalya Simonova", Expansion = LegendarySet.Bond, CovertHero = true, TechHero = true, Team = LegendaryTeam.None, Female = true });
+            heroes.Add(new Hero { Name = "Pussy Galore", Expansion = LegendarySet.Bond, InstinctHero = true, TechHero = true, Team = LegendaryTeam.None, Female = true });
+            heroes.Add(new Hero { Name = "Q", Expansion = LegendarySet.Bond, TechHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "Vesper Lynd", Expansion = LegendarySet.Bond, CovertHero = true, TechHero = true, Team = LegendaryTeam.None, Female = true });
+
+            //James Bond Expansion
+            heroes.Add(new Hero { Name = "James Bond (Live and Let Die)", Expansion = LegendarySet.BondExpansion, JamesBond = true, CovertHero = true, TechHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "James Bond (On Her Majesty's Secret Service)", Expansion = LegendarySet.BondExpansion, JamesBond = true, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.None, Male = true });
+            heroes.Add(new Hero { Name = "Solitaire", Expansion = LegendarySet.BondExpansion, CovertHero = true, RangedHero = true, Team = LegendaryTeam.None, Female = true });
+            heroes.Add(new Hero { Name = "Tracy di Vicenzo", Expansion = LegendarySet.BondExpansion, InstinctHero = true, TechHero = true, Team = LegendaryTeam.None, Female = true });
+
+            //The Spy Who Loved Me
+            heroes.Add(new Hero { Name = "Anya Amasova", Expansion = LegendarySet.BondSpyWhoLovedMe, CovertHero = true, TechHero = true, Team = LegendaryTeam.None, Female = true });
+            heroes.Add(new Hero { Name = "James Bond (The Spy Who Loved Me)", Expansion = LegendarySet.BondSpyWhoLovedMe, JamesBond = true, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.None, Male = true });
 
             // The team pick lists offer every team a hero carries, so they follow the heroes.
             HeroicTeams = heroes.Select(h => h.Team.Name).Where(t => !string.IsNullOrEmpty(t)).Distinct().OrderBy(t => t).ToList();
