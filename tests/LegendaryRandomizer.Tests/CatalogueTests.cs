@@ -56,6 +56,13 @@ public class CatalogueTests
     [InlineData("Midnight Sons")]
     [InlineData("What If..?")]
     [InlineData("Ant-Man and the Wasp")]
+    [InlineData("Villains")]
+    [InlineData("Fear Itself")]
+    [InlineData("Big Trouble in Little China")]
+    [InlineData("Buffy")]
+    [InlineData("James Bond")]
+    [InlineData("James Bond Expansion")]
+    [InlineData("The Spy Who Loved Me")]
     public void SetUpFromOneSetDrawsThatSetsCards(string setName)
     {
         var catalogue = new LegendaryRepository();
