@@ -99,7 +99,11 @@ public class CatalogueTests
                 {
                     Assert.True(settings.AvailableHeroes.Count == 0 || settings.MissionSetup || settings.RequireNovaHero || settings.HouseOfM || settings.VsTeams, $"{game.SchemeName}: hero missing");
                 }
-                Assert.NotEqual("MISSING", game.SchemeName);
+                // A set with no scheme for this player count falls back to the missing scheme.
+                if (catalogue.schemes.Any(s => s.Expansion.Name == setName && (players > 1 || s.Solo)))
+                {
+                    Assert.NotEqual("MISSING", game.SchemeName);
+                }
             }
         }
     }

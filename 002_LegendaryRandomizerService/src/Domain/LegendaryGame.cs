@@ -180,6 +180,7 @@ namespace LegendaryRandomizer.Service.Domain
             // it.
             SelectMasterMinds();
             game.MasterMind = ChooseMastermind();
+            gameSettings.MasterMind = game.MasterMind;
             // This must follow ChooseMastermind. The "Match" cases in SelectVillains read
             // game.MasterMind.Commander.
             SelectVillains();

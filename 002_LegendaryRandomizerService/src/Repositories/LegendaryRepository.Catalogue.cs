@@ -3,12 +3,17 @@ using LegendaryRandomizer.Service.Models;
 
 namespace LegendaryRandomizer.Service.Repositories
 {
+
     /// <summary>
+
     /// The built-in card catalogue. Each loader assigns a fresh list before adding to it, so every
+
     /// instance starts from the same data even though LegendaryGame changes records in place.
+
     /// </summary>
     public partial class LegendaryRepository
     {
+
         //Loads Masterminds
         private void loadMasterMinds()
         {
@@ -17,7 +22,7 @@ namespace LegendaryRandomizer.Service.Repositories
             masterMinds.Add(new MasterMind { Name = "Dr. Doom", Expansion = LegendarySet.Core, Attack = 9, AlwaysLeads = "Doombot Legion" });
             masterMinds.Add(new MasterMind { Name = "Loki", Expansion = LegendarySet.Core, Attack = 10, AlwaysLeads = "Enemies of Asgard", Phase1Alternate = true });
             masterMinds.Add(new MasterMind { Name = "Magneto", Expansion = LegendarySet.Core, Attack = 8, AlwaysLeads = "Brotherhood" });
-            masterMinds.Add(new MasterMind { Name = "Red Skull", Expansion = LegendarySet.Core, Attack = 7, AlwaysLeads = "HYDRA" });
+            masterMinds.Add(new MasterMind { Name = "Red Skull", Expansion = LegendarySet.Core, Attack = 7, AlwaysLeads = "HYDRA", Phase1Alternate = true });
 
             //Dark City
             masterMinds.Add(new MasterMind { Name = "Apocalypse", Expansion = LegendarySet.DarkCity, Attack = 12, AlwaysLeads = "Four Horsemen" });
@@ -59,7 +64,6 @@ namespace LegendaryRandomizer.Service.Repositories
             masterMinds.Add(new MasterMind { Name = "Maria Hill, Director of S.H.I.E.L.D.", Expansion = LegendarySet.CivilWar, Attack = 7, AlwaysLeads = "S.H.I.E.L.D. Elite" });
             masterMinds.Add(new MasterMind { Name = "Misty Knight", Expansion = LegendarySet.CivilWar, Attack = 9, AlwaysLeads = "Heroes for Hire" });
             masterMinds.Add(new MasterMind { Name = "Ragnarok", Expansion = LegendarySet.CivilWar, Attack = 10, AlwaysLeads = "Registration Enforcers" });
-            masterMinds.Add(new MasterMind { Name = "Red Skull", Expansion = LegendarySet.Core, Attack = 7, AlwaysLeads = "HYDRA", Phase1Alternate = true });
 
             //Deadpool
             masterMinds.Add(new MasterMind { Name = "Evil Deadpool", Expansion = LegendarySet.Deadpool, Attack = 11, AlwaysLeads = "Evil Deadpool Corpse" });
@@ -72,7 +76,7 @@ namespace LegendaryRandomizer.Service.Repositories
             //X-Men
             masterMinds.Add(new MasterMind { Name = "Arcade", Expansion = LegendarySet.XMen, Attack = 3, AlwaysLeads = "Murderworld" });
             masterMinds.Add(new MasterMind { Name = "Dark Phoenix", Expansion = LegendarySet.XMen, Attack = 13, AlwaysLeads = "Hellfire Club" });
-            masterMinds.Add(new MasterMind { Name = "Deathbird", Expansion = LegendarySet.XMen, Attack = 9, AlwaysLeads = "Shi'ar Imperial Elite" });
+            masterMinds.Add(new MasterMind { Name = "Deathbird", Expansion = LegendarySet.XMen, Attack = 9, AlwaysLeads = "Shi'ar Imperial Guard" });
             masterMinds.Add(new MasterMind { Name = "Mojo", Expansion = LegendarySet.XMen, Attack = 6, AlwaysLeads = "Mojoverse" });
             masterMinds.Add(new MasterMind { Name = "Onslaught", Expansion = LegendarySet.XMen, Attack = 10, AlwaysLeads = "Dark Descendants" });
             masterMinds.Add(new MasterMind { Name = "Shadow King", Expansion = LegendarySet.XMen, Attack = 9, AlwaysLeads = "Shadow-X" });
@@ -102,9 +106,9 @@ namespace LegendaryRandomizer.Service.Repositories
             //Venom
             masterMinds.Add(new MasterMind { Name = "Hybrid", Expansion = LegendarySet.Venom, Attack = 9, EpicAttack = 10, AlwaysLeads = "Life Foundation" });
             masterMinds.Add(new MasterMind { Name = "Poison Thanos", Expansion = LegendarySet.Venom, Attack = 11, EpicAttack = 12, AlwaysLeads = "Poisons" });
+
             //Dimensions
             masterMinds.Add(new MasterMind { Name = "J'son", Expansion = LegendarySet.Dimensions, Attack = 9, EpicAttack = 11, AlwaysLeads = "Spider-Infected" });
-            masterMinds.Add(new MasterMind { Name = "Mojo", Expansion = LegendarySet.Dimensions, Attack = 6, EpicAttack = 7, AlwaysLeads = "Mojoverse" });
 
             //Revelations
             masterMinds.Add(new MasterMind { Name = "Grim Reaper", Expansion = LegendarySet.Revelations, Attack = 8, EpicAttack = 9, AlwaysLeads = "Lethal Legion" });
@@ -140,13 +144,14 @@ namespace LegendaryRandomizer.Service.Repositories
             masterMinds.Add(new MasterMind { Name = "Bastion, Fused Sentinel", Expansion = LegendarySet.MessiahComplex, Attack = 10, EpicAttack = 12, AlwaysLeads = "Purifiers" });
             masterMinds.Add(new MasterMind { Name = "Exodus", Expansion = LegendarySet.MessiahComplex, Attack = 10, EpicAttack = 12, AlwaysLeads = "Acolytes" });
             masterMinds.Add(new MasterMind { Name = "Lady Deathstrike", Expansion = LegendarySet.MessiahComplex, Attack = 9, EpicAttack = 11, AlwaysLeads = "Reavers" });
+
             //Doctor Strange and the Shadows of Nightmare
             masterMinds.Add(new MasterMind { Name = "Dormammu", Expansion = LegendarySet.DoctorStrange, Attack = 12, EpicAttack = 14, AlwaysLeads = "Lords of the Netherworld" });
             masterMinds.Add(new MasterMind { Name = "Nightmare", Expansion = LegendarySet.DoctorStrange, Attack = 10, EpicAttack = 12, AlwaysLeads = "Fear Lords" });
 
             //Marvel Studios Guardians of the Galaxy
             masterMinds.Add(new MasterMind { Name = "Ego, the Living Planet", Expansion = LegendarySet.MarvelGuardians, Attack = 12, EpicAttack = 14, AlwaysLeads = "Ravagers" });
-            masterMinds.Add(new MasterMind { Name = "Ronan the Accuser", Expansion = LegendarySet.MarvelGuardians, Attack = 10, EpicAttack = 12, AlwaysLeads = "Sakaaran Mercenaries" });
+            masterMinds.Add(new MasterMind { Name = "Ronan the Accuser (MGotG)", Expansion = LegendarySet.MarvelGuardians, Attack = 10, EpicAttack = 12, AlwaysLeads = "Sakaaran Mercenaries" });
 
             //Black Panther
             masterMinds.Add(new MasterMind { Name = "Killmonger", Expansion = LegendarySet.BlackPanther, Attack = 10, EpicAttack = 12, AlwaysLeads = "Killmonger's League" });
@@ -171,6 +176,7 @@ namespace LegendaryRandomizer.Service.Repositories
             //Ant-Man and the Wasp
             masterMinds.Add(new MasterMind { Name = "Ghost", Expansion = LegendarySet.AntManWasp, Attack = 9, EpicAttack = 11, AlwaysLeads = "Sonny Burch's Gang" });
             masterMinds.Add(new MasterMind { Name = "Kang the Conqueror", Expansion = LegendarySet.AntManWasp, Attack = 12, EpicAttack = 14, AlwaysLeads = "Quantum Realm" });
+
             //Villains
             masterMinds.Add(new MasterMind { Name = "Dr. Strange", Expansion = LegendarySet.Villains, Commander = true, Attack = 8, AlwaysLeads = "Defenders" });
             masterMinds.Add(new MasterMind { Name = "Nick Fury", Expansion = LegendarySet.Villains, Commander = true, Attack = 9, AlwaysLeads = "S.H.I.E.L.D. Assault Squad" });
@@ -274,7 +280,7 @@ namespace LegendaryRandomizer.Service.Repositories
             villianGroups.Add(new VillainGroup { Name = "Thunderbolts", Expansion = LegendarySet.CivilWar, Villain = true });
             villianGroups.Add(new VillainGroup { Name = "Cape-Killers", Expansion = LegendarySet.CivilWar, Henchmen = true });
             villianGroups.Add(new VillainGroup { Name = "Mandroids", Expansion = LegendarySet.CivilWar, Henchmen = true });
-            villianGroups.Add(new VillainGroup { Name = "Sapien League", Expansion = LegendarySet.CivilWar, Henchmen = true });
+
             //Deadpool
             villianGroups.Add(new VillainGroup { Name = "Deadpool's \"Friends\"", Expansion = LegendarySet.Deadpool, Villain = true });
             villianGroups.Add(new VillainGroup { Name = "Evil Deadpool Corpse", Expansion = LegendarySet.Deadpool, Villain = true });
@@ -289,7 +295,7 @@ namespace LegendaryRandomizer.Service.Repositories
             villianGroups.Add(new VillainGroup { Name = "Mojoverse", Expansion = LegendarySet.XMen, Villain = true });
             villianGroups.Add(new VillainGroup { Name = "Murderworld", Expansion = LegendarySet.XMen, Villain = true });
             villianGroups.Add(new VillainGroup { Name = "Shadow-X", Expansion = LegendarySet.XMen, Villain = true });
-            villianGroups.Add(new VillainGroup { Name = "Shi'ar Imperial Elite", Expansion = LegendarySet.XMen, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Shi'ar Imperial Guard", Expansion = LegendarySet.XMen, Villain = true });
             villianGroups.Add(new VillainGroup { Name = "Sisterhood of Mutants", Expansion = LegendarySet.XMen, Villain = true });
             villianGroups.Add(new VillainGroup { Name = "Sapien League", Expansion = LegendarySet.XMen, Henchmen = true });
             villianGroups.Add(new VillainGroup { Name = "Shi'ar Death Commandos", Expansion = LegendarySet.XMen, Henchmen = true });
@@ -326,9 +332,6 @@ namespace LegendaryRandomizer.Service.Repositories
             //Venom
             villianGroups.Add(new VillainGroup { Name = "Life Foundation", Expansion = LegendarySet.Venom, Villain = true });
             villianGroups.Add(new VillainGroup { Name = "Poisons", Expansion = LegendarySet.Venom, Villain = true });
-            //Dimensions
-            villianGroups.Add(new VillainGroup { Name = "Mojoverse", Expansion = LegendarySet.Dimensions, Villain = true });
-            villianGroups.Add(new VillainGroup { Name = "Spider-Infected", Expansion = LegendarySet.Dimensions, Henchmen = true });
 
             //Revelations
             villianGroups.Add(new VillainGroup { Name = "Dark Avengers", Expansion = LegendarySet.Revelations, Villain = true });
@@ -368,7 +371,7 @@ namespace LegendaryRandomizer.Service.Repositories
             villianGroups.Add(new VillainGroup { Name = "Purifiers", Expansion = LegendarySet.MessiahComplex, Villain = true });
             villianGroups.Add(new VillainGroup { Name = "Reavers", Expansion = LegendarySet.MessiahComplex, Villain = true });
             villianGroups.Add(new VillainGroup { Name = "Mutant Response Division", Expansion = LegendarySet.MessiahComplex, Henchmen = true });
-            villianGroups.Add(new VillainGroup { Name = "Sapien League", Expansion = LegendarySet.MessiahComplex, Henchmen = true });
+
             //Doctor Strange and the Shadows of Nightmare
             villianGroups.Add(new VillainGroup { Name = "Fear Lords", Expansion = LegendarySet.DoctorStrange, Villain = true });
             villianGroups.Add(new VillainGroup { Name = "Lords of the Netherworld", Expansion = LegendarySet.DoctorStrange, Villain = true });
@@ -408,6 +411,7 @@ namespace LegendaryRandomizer.Service.Repositories
             villianGroups.Add(new VillainGroup { Name = "Quantum Realm", Expansion = LegendarySet.AntManWasp, Villain = true });
             villianGroups.Add(new VillainGroup { Name = "Sonny Burch's Gang", Expansion = LegendarySet.AntManWasp, Villain = true });
             villianGroups.Add(new VillainGroup { Name = "Quantum Mercenaries", Expansion = LegendarySet.AntManWasp, Henchmen = true });
+
             //Villains
             villianGroups.Add(new VillainGroup { Name = "Avengers", Expansion = LegendarySet.Villains, Villain = true, Adversary = true });
             villianGroups.Add(new VillainGroup { Name = "Defenders", Expansion = LegendarySet.Villains, Villain = true, Adversary = true });
@@ -566,6 +570,7 @@ namespace LegendaryRandomizer.Service.Repositories
             heroes.Add(new Hero { Name = "Storm & Black Panther", Expansion = LegendarySet.CivilWar, CovertHero = true, InstinctHero = true, RangedHero = true, Team = LegendaryTeam.XMen, Female = true, Male = true });
             heroes.Add(new Hero { Name = "Tigra", Expansion = LegendarySet.CivilWar, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.Avengers, Female = true });
             heroes.Add(new Hero { Name = "Wiccan", Expansion = LegendarySet.CivilWar, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Avengers, Male = true });
+
             //Deadpool
             heroes.Add(new Hero { Name = "Bob, Agent of HYDRA", Expansion = LegendarySet.Deadpool, CovertHero = true, TechHero = true, Team = LegendaryTeam.MercsForMoney, Male = true });
             heroes.Add(new Hero { Name = "Deadpool (Mercs for Money)", Expansion = LegendarySet.Deadpool, InstinctHero = true, StrengthHero = true, TechHero = true, Team = LegendaryTeam.MercsForMoney, Male = true });
@@ -637,6 +642,7 @@ namespace LegendaryRandomizer.Service.Repositories
             heroes.Add(new Hero { Name = "Venom Rocket", Expansion = LegendarySet.Venom, RangedHero = true, TechHero = true, Team = LegendaryTeam.Venomverse, Male = true });
             heroes.Add(new Hero { Name = "Venompool", Expansion = LegendarySet.Venom, CovertHero = true, InstinctHero = true, Team = LegendaryTeam.Venomverse, Male = true });
             heroes.Add(new Hero { Name = "Venomized Dr. Strange", Expansion = LegendarySet.Venom, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Venomverse, Male = true });
+
             //Dimensions
             heroes.Add(new Hero { Name = "Howard the Duck", Expansion = LegendarySet.Dimensions, CovertHero = true, TechHero = true, Team = LegendaryTeam.None, Male = true });
             heroes.Add(new Hero { Name = "Jessica Jones", Expansion = LegendarySet.Dimensions, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.MarvelKnights, Female = true });
@@ -706,6 +712,7 @@ namespace LegendaryRandomizer.Service.Repositories
             heroes.Add(new Hero { Name = "Shatterstar", Expansion = LegendarySet.MessiahComplex, InstinctHero = true, StrengthHero = true, Team = LegendaryTeam.XFactorInvestigations, Male = true });
             heroes.Add(new Hero { Name = "Siryn", Expansion = LegendarySet.MessiahComplex, RangedHero = true, Team = LegendaryTeam.XFactorInvestigations, Female = true });
             heroes.Add(new Hero { Name = "Strong Guy", Expansion = LegendarySet.MessiahComplex, StrengthHero = true, Team = LegendaryTeam.XFactorInvestigations, Male = true });
+
             //Doctor Strange and the Shadows of Nightmare
             heroes.Add(new Hero { Name = "Clea", Expansion = LegendarySet.DoctorStrange, CovertHero = true, RangedHero = true, Team = LegendaryTeam.None, Female = true });
             heroes.Add(new Hero { Name = "Doctor Strange (DS)", Expansion = LegendarySet.DoctorStrange, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Avengers, Male = true });
@@ -761,6 +768,7 @@ namespace LegendaryRandomizer.Service.Repositories
             heroes.Add(new Hero { Name = "Hank Pym", Expansion = LegendarySet.AntManWasp, RangedHero = true, TechHero = true, Team = LegendaryTeam.Avengers, Male = true });
             heroes.Add(new Hero { Name = "Janet Van Dyne", Expansion = LegendarySet.AntManWasp, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Avengers, Female = true });
             heroes.Add(new Hero { Name = "Wasp (AW)", Expansion = LegendarySet.AntManWasp, CovertHero = true, RangedHero = true, Team = LegendaryTeam.Avengers, Female = true });
+
             //Villains
             heroes.Add(new Hero { Name = "Bullseye", Expansion = LegendarySet.Villains, Ally = true, InstinctHero = true, RangedHero = true, Team = LegendaryTeam.CrimeSyndicate, Male = true });
             heroes.Add(new Hero { Name = "Dr. Octopus", Expansion = LegendarySet.Villains, Ally = true, StrengthHero = true, TechHero = true, Team = LegendaryTeam.SinisterSix, Male = true });
