@@ -45,7 +45,7 @@ public class CustomVillainEditView : ComponentBase
     /// </summary>
     private List<string> _villainTypeList = new List<string>
     {
-        "Advesary", "Backup", "Henchmen", "Villain"
+        "Adversary", "Backup", "Henchmen", "Villain"
     };
 
     [Inject]

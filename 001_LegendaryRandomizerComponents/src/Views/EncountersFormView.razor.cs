@@ -2,9 +2,11 @@ using LegendaryRandomizer.Components.Common;
 using LegendaryRandomizer.Components.Elements;
 using LegendaryRandomizer.Components.Models;
 using LegendaryRandomizer.Components.Shells;
+using LegendaryRandomizer.Service.Data;
 using LegendaryRandomizer.Service.Data.Repositories;
 using LegendaryRandomizer.Service.Domain;
 using LegendaryRandomizer.Service.Models;
+using LegendaryRandomizer.Service.Repositories;
 using Microsoft.AspNetCore.Components;
 using Rapier.Helpers;
 using SelectNumberItem = Rapier.Helpers.SelectNumberItem;
@@ -92,7 +94,13 @@ namespace LegendaryRandomizer.Components.Views
         {
             var gameSettings = _gameSettingsModel.ToGameSettings();
 
-            _settingRepostiory.GetByUser(UserName);
+            var setting = await _settingRepostiory.GetByUser(UserName);
+            gameSettings.CustomHeroes = (await _heroRepostiory.GetByUserEncounters(UserName)).Select(h => h.ToHero()).ToList();
+            if (setting.Crossover)
+            {
+                var crossover = DelimitedString.StringToList(setting.CrossoverHeroes);
+                gameSettings.CrossoverHeroes = new LegendaryRepository().heroes.Where(h => crossover.Contains(h.Name)).ToList();
+            }
 
             var game = new EncountersRandomizer().BuildGame(gameSettings);
 

@@ -75,6 +75,8 @@ public class EncountersRandomizer
         if (Settings.CrossoverHeroes.Count() > 0 && !Settings.PredatorPlayers) {
             AvailableCharacters.AddRange(Settings.CrossoverHeroes);
         }
+        // The user's custom heroes join the side their Predator flag names.
+        AvailableCharacters.AddRange(Settings.CustomHeroes.Where(c => !Settings.ExcludeCharacters.Contains(c.Name) && c.Predator == Settings.PredatorPlayers));
     }
 
     private void ChooseCharacters()
@@ -146,13 +148,13 @@ public class EncountersRandomizer
                     list = AvailableCharacters.Where(c => c.Team.Name.Equals(transmogrifiedChoice.Name)).ToList();
                     break;
                 case TransmogrifierType.Named:
-                    // A named pick is looked up in the full repository, so set, side and exclusion
-                    // filters do not apply to it. If that name is already among the chosen
-                    // characters, the list stays as all available characters and the slot is
-                    // filled at random.
+                    // A named pick is looked up in the full repository and among the custom and
+                    // crossover heroes, so set, side and exclusion filters do not apply to it. If
+                    // that name is already among the chosen characters, the list stays as all
+                    // available characters and the slot is filled at random.
                     if (Game.Characters.Where(c => c.Name == transmogrifiedChoice.Name).Count() == 0)
                     {
-                        list = Repository.Characters.Where(c => c.Name.Equals(transmogrifiedChoice.Name)).ToList();
+                        list = Repository.Characters.Concat(Settings.CustomHeroes).Concat(Settings.CrossoverHeroes).Where(c => c.Name.Equals(transmogrifiedChoice.Name)).ToList();
                     }
                     break;
             }
@@ -255,9 +257,9 @@ public class EncountersRandomizer
     private void SetAvailableObjectives()
     {
         // Predator-set objectives qualify only when their Predator flag matches the chosen side.
-        // Encounters and AlienExp1 objectives qualify for either side. Order picks which of the
-        // three slots an objective belongs to.
-        AvailableObjectives1 = Repository.Objectives.Where(o => o.Order == 1 && !Settings.ExcludeObjectives.Contains(o.Name) && Settings.AvailableSets.Contains(o.Expansion.Name) && ((o.Predator == Settings.PredatorPlayers && o.Expansion == LegendarySet.Predator) || o.Expansion == LegendarySet.Encounters || o.Expansion == LegendarySet.AlienExp1)).ToList();
+        // Encounters, AlienExp1 and AlienCovenant objectives qualify for either side. Order picks
+        // which of the three slots an objective belongs to.
+        AvailableObjectives1 = Repository.Objectives.Where(o => o.Order == 1 && !Settings.ExcludeObjectives.Contains(o.Name) && Settings.AvailableSets.Contains(o.Expansion.Name) && ((o.Predator == Settings.PredatorPlayers && o.Expansion == LegendarySet.Predator) || o.Expansion == LegendarySet.Encounters || o.Expansion == LegendarySet.AlienExp1 || o.Expansion == LegendarySet.AlienCovenant)).ToList();
         // A forced set or name narrows the slot's list. It can empty the list, which leaves the
         // slot for ChooseObjectives to report as missing.
         if (Settings.TransmogrifiedObjective1.Type != TransmogrifierType.None)
@@ -272,7 +274,7 @@ public class EncountersRandomizer
             }
         }
 
-        AvailableObjectives2 = Repository.Objectives.Where(o => o.Order == 2 && !Settings.ExcludeObjectives.Contains(o.Name) && Settings.AvailableSets.Contains(o.Expansion.Name) && ((o.Predator == Settings.PredatorPlayers && o.Expansion == LegendarySet.Predator) || o.Expansion == LegendarySet.Encounters || o.Expansion == LegendarySet.AlienExp1)).ToList();
+        AvailableObjectives2 = Repository.Objectives.Where(o => o.Order == 2 && !Settings.ExcludeObjectives.Contains(o.Name) && Settings.AvailableSets.Contains(o.Expansion.Name) && ((o.Predator == Settings.PredatorPlayers && o.Expansion == LegendarySet.Predator) || o.Expansion == LegendarySet.Encounters || o.Expansion == LegendarySet.AlienExp1 || o.Expansion == LegendarySet.AlienCovenant)).ToList();
         if (Settings.TransmogrifiedObjective2.Type != TransmogrifierType.None)
         {
             if (Settings.TransmogrifiedObjective2.Type == TransmogrifierType.Set)
@@ -285,7 +287,7 @@ public class EncountersRandomizer
             }
         }
 
-        AvailableObjectives3 = Repository.Objectives.Where(o => o.Order == 3 && !Settings.ExcludeObjectives.Contains(o.Name) && Settings.AvailableSets.Contains(o.Expansion.Name) && ((o.Predator == Settings.PredatorPlayers && o.Expansion == LegendarySet.Predator) || o.Expansion == LegendarySet.Encounters || o.Expansion == LegendarySet.AlienExp1)).ToList();
+        AvailableObjectives3 = Repository.Objectives.Where(o => o.Order == 3 && !Settings.ExcludeObjectives.Contains(o.Name) && Settings.AvailableSets.Contains(o.Expansion.Name) && ((o.Predator == Settings.PredatorPlayers && o.Expansion == LegendarySet.Predator) || o.Expansion == LegendarySet.Encounters || o.Expansion == LegendarySet.AlienExp1 || o.Expansion == LegendarySet.AlienCovenant)).ToList();
         if (Settings.TransmogrifiedObjective3.Type != TransmogrifierType.None)
         {
             if (Settings.TransmogrifiedObjective3.Type == TransmogrifierType.Set) {

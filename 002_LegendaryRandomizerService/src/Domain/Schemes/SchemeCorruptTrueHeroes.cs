@@ -17,8 +17,7 @@ namespace LegendaryRandomizer.Service.Domain.Schemes
         public override void PlanScheme()
         {
             gameSettings.SchemeTwists = 10;
-            // Raises NumberHeroes, not HeroCount as most other schemes do.
-            gameSettings.NumberHeroes += 1;
+            gameSettings.HeroCount += 1;
             gameSettings.SpecialVillainDeck.Add($"Shuffle 14 Cards From the Hero Deck into the Villain Deck");
             gameSettings.SchemeName = SchemeName;
             gameSettings.SchemeExpansion = Expansion;
