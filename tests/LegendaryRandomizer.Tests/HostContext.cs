@@ -1,5 +1,8 @@
+using AngleSharp.Dom;
 using Bunit;
+using LegendaryRandomizer.Service.Data;
 using LegendaryRandomizer.Web;
+using Microsoft.Extensions.DependencyInjection;
 
 namespace LegendaryRandomizer.Tests;
 
@@ -15,4 +18,15 @@ public class HostContext : BunitContext
         Services.AddLegendaryRandomizer(connectionString ?? $"Data Source={DatabaseFile}");
         JSInterop.Mode = JSRuntimeMode.Loose;
     }
+
+    /// <summary>
+    /// A context of its own, as each repository gets from the host.
+    /// </summary>
+    public LegendaryContext Database => Services.GetRequiredService<LegendaryContext>();
+
+    /// <summary>
+    /// Picks the option with this text in a drop-down, as a user does.
+    /// </summary>
+    public static void Choose(IElement select, string text) =>
+        select.Change(select.QuerySelectorAll("option").First(o => o.TextContent.Trim() == text).GetAttribute("value"));
 }

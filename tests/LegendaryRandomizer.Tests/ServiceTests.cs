@@ -50,3 +50,40 @@ public class ServiceTests
         Assert.Equal("Random", read.TransmogrifiedHero1.Name);
     }
 }
+
+public class SchemeRuleTests
+{
+    private static Game SetUpWithScheme(string set, string scheme, int players)
+    {
+        var settings = CatalogueTests.FormSettings([set], players);
+        settings.TransmogrifiedScheme = new TransmogrifierItem { Name = scheme, Type = TransmogrifierType.Named };
+        return new LegendaryGame().SetUp(settings);
+    }
+
+    [Fact]
+    public void OneAndTheSamePersonReplacesTheMastermindWithBothLoPans()
+    {
+        for (int run = 0; run < 10; run++)
+        {
+            var game = SetUpWithScheme(LegendarySet.BigTrouble.Name, "One And The Same Person, Jack", 2);
+
+            Assert.Equal(["David Lo Pan", "Sorcerous Lo Pan"], new[] { game.MasterMind.Name, game.SecondMasterMind.Name }.Order());
+        }
+    }
+
+    [Fact]
+    public void CorruptTrueHeroesAddsAHero()
+    {
+        var game = SetUpWithScheme(LegendarySet.BigTrouble.Name, "Corrupt True Heroes", 3);
+
+        Assert.Equal(6, game.heroDeck.Heroes.Count);
+    }
+
+    [Fact]
+    public void AlienCovenantObjectivesAreDrawnWhenItIsTheOnlySetOn()
+    {
+        var game = new EncountersRandomizer().BuildGame(ServiceTests.EncountersSettings([LegendarySet.AlienCovenant.Name], 2));
+
+        Assert.All(new[] { game.Objective1, game.Objective2, game.Objective3 }, o => Assert.Equal(LegendarySet.AlienCovenant, o.Expansion));
+    }
+}
