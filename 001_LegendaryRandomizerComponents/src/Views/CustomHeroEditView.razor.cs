@@ -58,8 +58,8 @@ public class CustomHeroEditView : ComponentBase
         else
         {
             // Male = true keeps the flags in line with the "Male" default the gender dropdown
-            // shows.
-            _hero = new LegendaryRandomizer.Service.Data.Entities.LegendaryHero() { UserName = UserName, Male = true };
+            // shows; a new hero has no team until one is chosen, as catalogue heroes without one.
+            _hero = new LegendaryRandomizer.Service.Data.Entities.LegendaryHero() { UserName = UserName, Male = true, Team = LegendaryTeam.None };
             _gender = "Male";
             _editContext = new EditContext(_hero);
         }
