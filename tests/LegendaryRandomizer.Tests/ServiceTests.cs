@@ -71,6 +71,17 @@ public class SchemeRuleTests
         }
     }
 
+    [Theory]
+    [InlineData("The Dark Phoenix Saga", "A Jean Grey Hero was Required")]
+    [InlineData("Midnight Massacre", "A Blade Hero was Required")]
+    [InlineData("Road to Damnation", "An Angel, Faith, Spike, or Willow was Required")]
+    public void ASchemesRequiredHeroOfASetThatIsOffIsReportedAsMissing(string scheme, string error)
+    {
+        var game = SetUpWithScheme(LegendarySet.Core.Name, scheme, 2);
+
+        Assert.Contains(game.Errors, e => e.StartsWith(error));
+    }
+
     [Fact]
     public void CorruptTrueHeroesAddsAHero()
     {

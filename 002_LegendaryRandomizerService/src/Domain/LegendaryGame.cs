@@ -1313,7 +1313,7 @@ namespace LegendaryRandomizer.Service.Domain
                 if (JeanGrey != null)
                 {
                     var rand = RapierRandom.Next(JeanGrey.Count());
-                    var JG = JeanGrey.ElementAt(rand);
+                    var JG = JeanGrey.ElementAtOrDefault(rand);
 
                     if (JG != null)
                     {
@@ -1332,7 +1332,7 @@ namespace LegendaryRandomizer.Service.Domain
                 if (Blade != null)
                 {
                     var rand = RapierRandom.Next(Blade.Count());
-                    var B = Blade.ElementAt(rand);
+                    var B = Blade.ElementAtOrDefault(rand);
 
                     if (B != null)
                     {
@@ -1351,7 +1351,7 @@ namespace LegendaryRandomizer.Service.Domain
                 if (Damned != null)
                 {
                     var rand = RapierRandom.Next(Damned.Count());
-                    var D = Damned.ElementAt(rand);
+                    var D = Damned.ElementAtOrDefault(rand);
 
                     if (D != null)
                     {
