@@ -138,7 +138,7 @@ namespace LegendaryRandomizer.Service.Repositories
 
             //Annihilation
             masterMinds.Add(new MasterMind { Name = "Annihilus", Expansion = LegendarySet.Annihilation, Attack = 10, EpicAttack = 12, AlwaysLeads = "Annihilation Wave" });
-            masterMinds.Add(new MasterMind { Name = "Blastaar", Expansion = LegendarySet.Annihilation, Attack = 9, EpicAttack = 11, AlwaysLeads = "Negative Zone Warriors" });
+            masterMinds.Add(new MasterMind { Name = "Blastaar", Expansion = LegendarySet.Annihilation, Attack = 9, EpicAttack = 11, AlwaysLeads = "Timelines of Annihilation" });
 
             //Messiah Complex
             masterMinds.Add(new MasterMind { Name = "Bastion, Fused Sentinel", Expansion = LegendarySet.MessiahComplex, Attack = 10, EpicAttack = 12, AlwaysLeads = "Purifiers" });
@@ -364,7 +364,7 @@ namespace LegendaryRandomizer.Service.Repositories
 
             //Annihilation
             villianGroups.Add(new VillainGroup { Name = "Annihilation Wave", Expansion = LegendarySet.Annihilation, Villain = true });
-            villianGroups.Add(new VillainGroup { Name = "Negative Zone Warriors", Expansion = LegendarySet.Annihilation, Villain = true });
+            villianGroups.Add(new VillainGroup { Name = "Timelines of Annihilation", Expansion = LegendarySet.Annihilation, Villain = true });
 
             //Messiah Complex
             villianGroups.Add(new VillainGroup { Name = "Acolytes", Expansion = LegendarySet.MessiahComplex, Villain = true });
