@@ -1,3 +1,4 @@
+using LegendaryRandomizer.Components.Models;
 using LegendaryRandomizer.Service.Domain;
 using LegendaryRandomizer.Service.Models;
 using LegendaryRandomizer.Service.Repositories;
@@ -8,17 +9,15 @@ namespace LegendaryRandomizer.Tests;
 public class CatalogueTests
 {
     /// <summary>
-    /// Settings as the Legendary form hands them to the game: every transmogrifier slot random.
+    /// Settings as the Legendary form hands them to the game, with only this set switched on and
+    /// every transmogrifier slot random.
     /// </summary>
-    public static GameSettings FormSettings(List<string> sets, int players) => new()
+    public static GameSettings FormSettings(string set, int players) => new LegendaryGameSettingsModel
     {
-        AvailableSets = sets,
-        NumberHeroes = players,
-        TransmogrifiedHeroes = Enumerable.Range(0, 6).Select(_ => new TransmogrifierItem { Name = "Random" }).ToList(),
-        TransmogrifiedVillains = Enumerable.Range(0, 6).Select(_ => new TransmogrifierItem { Name = "Random" }).ToList(),
-        TransmogrifiedHenchmen = Enumerable.Range(0, 3).Select(_ => new TransmogrifierItem { Name = "Random" }).ToList(),
-        TransmogrifiedMastermindDeck = Enumerable.Range(0, 3).Select(_ => new TransmogrifierItem { Name = "Random" }).ToList()
-    };
+        SetsOff = LegendarySet.AllSets.Select(s => s.Name).Where(n => n != set).ToList(),
+        Players = players,
+        WhatIfSetup = false
+    }.ToGameSettings();
 
     [Theory]
     [InlineData("Core")]
@@ -71,7 +70,7 @@ public class CatalogueTests
         {
             for (int run = 0; run < 30; run++)
             {
-                var settings = FormSettings([setName], players);
+                var settings = FormSettings(setName, players);
                 Game game = new LegendaryGame().SetUp(settings);
 
                 var villains = game.villainDeck.villains.Concat(game.villainDeck.henchmen).ToList();

@@ -1,3 +1,4 @@
+using LegendaryRandomizer.Components.Models;
 using LegendaryRandomizer.Service.Data;
 using LegendaryRandomizer.Service.Data.Repositories;
 using LegendaryRandomizer.Service.Domain;
@@ -9,23 +10,19 @@ namespace LegendaryRandomizer.Tests;
 
 public class ServiceTests
 {
-    public static EncountersGameSettings EncountersSettings(List<string> sets, int players)
+    /// <summary>
+    /// Settings as the Encounters form hands them to the randomizer, with only this set switched on.
+    /// </summary>
+    public static EncountersGameSettings EncountersSettings(string set, int players) => new EncountersGameSettingsModel
     {
-        TransmogrifierItem random() => new() { Name = "Random" };
-        return new()
-        {
-            AvailableSets = sets, Players = players, SideSetting = "Random", QueenMotherMode = "Random",
-            TransmogrifiedLocation = random(), TransmogrifiedObjective1 = random(), TransmogrifiedObjective2 = random(), TransmogrifiedObjective3 = random(),
-            TransmogrifiedCharacter1 = random(), TransmogrifiedCharacter2 = random(), TransmogrifiedCharacter3 = random(), TransmogrifiedCharacter4 = random(),
-            TransmogrifiedPredator1 = random(), TransmogrifiedPredator2 = random(), TransmogrifiedPredator3 = random(), TransmogrifiedPredator4 = random(),
-            ExcludeLocation = [], ExcludeObjectives = [], ExcludeCharacters = []
-        };
-    }
+        SetsOff = LegendarySet.EncountersSets.Select(s => s.Name).Where(n => n != set).ToList(),
+        Players = players
+    }.ToGameSettings();
 
     [Fact]
     public void EncountersSetUpFillsLocationObjectivesAndCrew()
     {
-        var game = new EncountersRandomizer().BuildGame(EncountersSettings([LegendarySet.Encounters.Name], 3));
+        var game = new EncountersRandomizer().BuildGame(EncountersSettings(LegendarySet.Encounters.Name, 3));
 
         Assert.Equal(LegendarySet.Encounters, game.Location.Expansion);
         Assert.All(new[] { game.Objective1, game.Objective2, game.Objective3 }, o => Assert.Equal(LegendarySet.Encounters, o.Expansion));
@@ -55,7 +52,7 @@ public class SchemeRuleTests
 {
     private static Game SetUpWithScheme(string set, string scheme, int players)
     {
-        var settings = CatalogueTests.FormSettings([set], players);
+        var settings = CatalogueTests.FormSettings(set, players);
         settings.TransmogrifiedScheme = new TransmogrifierItem { Name = scheme, Type = TransmogrifierType.Named };
         return new LegendaryGame().SetUp(settings);
     }
@@ -93,7 +90,7 @@ public class SchemeRuleTests
     [Fact]
     public void AlienCovenantObjectivesAreDrawnWhenItIsTheOnlySetOn()
     {
-        var game = new EncountersRandomizer().BuildGame(ServiceTests.EncountersSettings([LegendarySet.AlienCovenant.Name], 2));
+        var game = new EncountersRandomizer().BuildGame(ServiceTests.EncountersSettings(LegendarySet.AlienCovenant.Name, 2));
 
         Assert.All(new[] { game.Objective1, game.Objective2, game.Objective3 }, o => Assert.Equal(LegendarySet.AlienCovenant, o.Expansion));
     }
