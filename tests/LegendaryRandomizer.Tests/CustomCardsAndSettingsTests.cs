@@ -81,14 +81,12 @@ public class CustomCardsAndSettingsTests
     {
         using var ctx = new HostContext();
         var page = ctx.Render<Settings>();
-        IElement Switch(IRenderedComponent<IComponent> cut, string label) =>
-            cut.FindAll("div.flex").Last(d => d.FirstElementChild?.TextContent.Trim() == label).QuerySelector("input[type=checkbox]");
         page.WaitForAssertion(() => Assert.Contains("Bishop", page.Markup));
 
-        Switch(page, "Core").Change(false);
-        Switch(page, "Predator").Change(false);
+        HostContext.Switch(page, "Core").Change(false);
+        HostContext.Switch(page, "Predator").Change(false);
         HostContext.Choose(page.FindAll("select").First(s => s.TextContent.Contains("Tyrant")), "Tyrant");
-        Switch(page, "Crossover Editions").Change(true);
+        HostContext.Switch(page, "Crossover Editions").Change(true);
         HostContext.Choose(page.FindAll("select").Last(s => s.TextContent.Contains("Bishop")), "Bishop");
         page.FindAll("button").First(b => b.TextContent == "Save").Click();
 
@@ -100,14 +98,14 @@ public class CustomCardsAndSettingsTests
         Assert.Contains("Bishop", stored.CrossoverCrew.Split('|'));
 
         var settings = ctx.Render<Settings>();
-        settings.WaitForAssertion(() => Assert.False(Switch(settings, "Core").IsChecked()));
-        Assert.True(Switch(settings, "Crossover Editions").IsChecked());
+        settings.WaitForAssertion(() => Assert.False(HostContext.Switch(settings, "Core").IsChecked()));
+        Assert.True(HostContext.Switch(settings, "Crossover Editions").IsChecked());
         var legendary = ctx.Render<Legendary>();
-        legendary.WaitForAssertion(() => Assert.False(Switch(legendary, "Core").IsChecked()));
+        legendary.WaitForAssertion(() => Assert.False(HostContext.Switch(legendary, "Core").IsChecked()));
         Assert.Contains(legendary.FindAll("select option:checked"), o => o.TextContent == "Tyrant");
         Assert.Contains(legendary.FindAll("option"), o => o.TextContent == "Bishop");
         var encounters = ctx.Render<Encounters>();
-        encounters.WaitForAssertion(() => Assert.False(Switch(encounters, "Predator").IsChecked()));
+        encounters.WaitForAssertion(() => Assert.False(HostContext.Switch(encounters, "Predator").IsChecked()));
     }
 
     [Fact]

@@ -2,6 +2,7 @@ using AngleSharp.Dom;
 using Bunit;
 using LegendaryRandomizer.Service.Data;
 using LegendaryRandomizer.Web;
+using Microsoft.AspNetCore.Components;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace LegendaryRandomizer.Tests;
@@ -29,4 +30,10 @@ public class HostContext : BunitContext
     /// </summary>
     public static void Choose(IElement select, string text) =>
         select.Change(select.QuerySelectorAll("option").First(o => o.TextContent.Trim() == text).GetAttribute("value"));
+
+    /// <summary>
+    /// The switch of the row with this label.
+    /// </summary>
+    public static IElement Switch(IRenderedComponent<IComponent> cut, string label) =>
+        cut.FindAll("div.flex").Last(d => d.FirstElementChild?.TextContent.Trim() == label).QuerySelector("input[type=checkbox]");
 }

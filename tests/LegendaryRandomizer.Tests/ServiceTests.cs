@@ -80,6 +80,16 @@ public class SchemeRuleTests
     }
 
     [Fact]
+    public void APinnedCrossoverCrewmemberIsDealt()
+    {
+        var settings = CatalogueTests.FormSettings(LegendarySet.Core.Name, 2);
+        settings.CrossoverHeroes = ["Ellen Ripley"];
+        settings.TransmogrifiedHeroes[0] = new TransmogrifierItem { Name = "Ellen Ripley", Type = TransmogrifierType.Named };
+
+        Assert.Contains(new LegendaryGame().SetUp(settings).heroDeck.Heroes, h => h.Name == "Ellen Ripley");
+    }
+
+    [Fact]
     public void CorruptTrueHeroesAddsAHero()
     {
         var game = SetUpWithScheme(LegendarySet.BigTrouble.Name, "Corrupt True Heroes", 3);

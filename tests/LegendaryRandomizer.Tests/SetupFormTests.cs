@@ -1,7 +1,9 @@
+using AngleSharp.Dom;
 using Bunit;
 using LegendaryRandomizer.Components.Pages;
 using LegendaryRandomizer.Service.Data.Entities;
 using LegendaryRandomizer.Service.Models;
+using Rapier.Helpers;
 using Xunit;
 
 namespace LegendaryRandomizer.Tests;
@@ -91,5 +93,53 @@ public class SetupFormTests
         Assert.Contains("Space Trucker", crew);
         Assert.Contains("Wolverine", crew);
         Assert.DoesNotContain("MISSING", crew);
+    }
+
+    [Fact]
+    public void GroupTogglesAndSwitchesEditTheFormsOneSetList()
+    {
+        using var ctx = new HostContext();
+        var page = ctx.Render<Legendary>();
+        page.WaitForAssertion(() => Assert.Equal(4, page.FindAll("i.fa-toggle-off").Count));
+        for (int group = 0; group < 4; group++)
+        {
+            page.FindAll("i.fa-toggle-off").First().ParentElement.Click();
+        }
+        HostContext.Switch(page, "Core").Change(true);
+        page.FindAll("button").First(b => b.TextContent == "Save Settings").Click();
+
+        page.WaitForAssertion(() => Assert.NotEmpty(ctx.Database.Settings.Single().SetsOff));
+        var legendarySets = LegendarySet.AllSets.Where(s => !s.Encounters && s.Name != "Core").Select(s => s.Name);
+        Assert.Equal(legendarySets.Order(), ctx.Database.Settings.Single().SetsOff.StringToList().Where(n => n != "").Order());
+    }
+
+    [Fact]
+    public void AHeroSlotSetBackToRandomIsSavedAsRandom()
+    {
+        using var ctx = new HostContext();
+        var db = ctx.Database;
+        db.Settings.Add(new LegendarySetting { UserName = "Local Unknown User", TransmogrifiedHero1 = new TransmogrifierItem { Name = "Wolverine", Type = TransmogrifierType.Named } });
+        db.SaveChanges();
+        var page = ctx.Render<Legendary>();
+        page.WaitForAssertion(() => HostContext.Choose(page.FindAll("select").Single(s => s.QuerySelector("option:checked")?.TextContent == "Wolverine"), "Random"));
+        page.FindAll("button").First(b => b.TextContent == "Save Settings").Click();
+
+        page.WaitForAssertion(() => Assert.Equal("Random", ctx.Database.Settings.Single().TransmogrifiedHero1.Name));
+    }
+
+    [Fact]
+    public void EncountersOpensOnTheSavedLocationAndSetBackToRandomSavesRandom()
+    {
+        using var ctx = new HostContext();
+        var db = ctx.Database;
+        db.Settings.Add(new LegendarySetting { UserName = "Local Unknown User", TransmogrifiedLocation = new TransmogrifierItem { Name = "The Nostromo", Type = TransmogrifierType.Named } });
+        db.SaveChanges();
+        var page = ctx.Render<Encounters>();
+        IElement Location() => page.FindAll("select").Single(s => s.QuerySelector("option:checked")?.TextContent == "The Nostromo");
+        page.WaitForAssertion(() => Location());
+
+        HostContext.Choose(Location(), "Random");
+        page.FindAll("button").First(b => b.TextContent == "Save Settings").Click();
+        page.WaitForAssertion(() => Assert.Equal("Random", ctx.Database.Settings.Single().TransmogrifiedLocation.Name));
     }
 }

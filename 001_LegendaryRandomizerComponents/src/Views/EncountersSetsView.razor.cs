@@ -94,10 +94,8 @@ public class EncountersSetsView : ComponentBase
         else
         {
             var toAdd = _encountersSets.Select(s => s.Name).ToList();
-            SetsOff.AddRange(toAdd);
-            // Distinct removes names that were already off before AddRange, but assigning the new
-            // list means the parent's list object no longer receives later changes.
-            SetsOff = SetsOff.Distinct().ToList();
+            // Only the names not yet off are added, so the parent's list stays the one edited.
+            SetsOff.AddRange(toAdd.Except(SetsOff).ToList());
         }
         // Flipped after the list update, so the branch above acts on the state before the click.
         _encountersToggle = !_encountersToggle;

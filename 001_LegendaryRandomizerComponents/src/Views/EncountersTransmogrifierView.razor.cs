@@ -85,8 +85,7 @@ public class EncountersTransmogrifierView : ComponentBase
             content.AddComponentParameter(2, "OnChange", EventCallback.Factory.Create<object>(this, changedHandler));
             content.AddComponentParameter(3, "Filterable", true);
             content.AddComponentParameter(4, "FilterOperator", StringFilterOperator.Contains);
-            // DisplayText is shown to the player, while Name is the value bound to the field and
-            // compared against "Random".
+            // DisplayText is shown to the player, while Name is the value bound to the field.
             content.AddComponentParameter(5, "TextField", "DisplayText");
             content.AddComponentParameter(6, "ValueField", "Name");
             content.AddComponentParameter(7, "Value", value);
@@ -113,27 +112,35 @@ public class EncountersTransmogrifierView : ComponentBase
         // This list is loaded but no selector in this view is bound to it.
         _predatorList = _lists.PredatorTeamList();
 
+        // Each selection starts from the Name saved in Settings, so reopening shows the pins.
+        _selectedLocation = Settings.TransmogrifiedLocation.Name;
+        _selectedObjective1 = Settings.TransmogrifiedObjective1.Name;
+        _selectedObjective2 = Settings.TransmogrifiedObjective2.Name;
+        _selectedObjective3 = Settings.TransmogrifiedObjective3.Name;
+        _selectedCharacter1 = Settings.TransmogrifiedCrew1.Name;
+        _selectedCharacter2 = Settings.TransmogrifiedCrew2.Name;
+        _selectedCharacter3 = Settings.TransmogrifiedCrew3.Name;
+        _selectedCharacter4 = Settings.TransmogrifiedCrew4.Name;
+
         await base.OnInitializedAsync();
     }
 
     /// <summary>
-    /// Choosing "Random" leaves Settings untouched, so a location pinned earlier stays in Settings.
+    /// Choosing "Random" stores a fresh Random item, so a location pinned earlier is unpinned and
+    /// no two slots share one item, which the stored settings cannot hold.
     /// </summary>
     private void LocationChangedHandler()
     {
-        if (!_selectedLocation.Equals("Random"))
+        // Lookup is by Name, an exact, case-sensitive match; when nothing matches, a "Random"
+        // QuickReference item is stored instead of null.
+        Settings.TransmogrifiedLocation = _selectedLocation.Equals("Random") ? null : _locationList.Where(s => s.Name.Equals(_selectedLocation)).FirstOrDefault();
+        if (Settings.TransmogrifiedLocation == null)
         {
-            // Lookup is by Name, an exact, case-sensitive match; when nothing matches, a "Random"
-            // QuickReference item is stored instead of null.
-            Settings.TransmogrifiedLocation = _locationList.Where(s => s.Name.Equals(_selectedLocation)).FirstOrDefault();
-            if (Settings.TransmogrifiedLocation == null)
+            Settings.TransmogrifiedLocation = new TransmogrifierItem
             {
-                Settings.TransmogrifiedLocation = new TransmogrifierItem
-                {
-                    Name = "Random",
-                    Type = TransmogrifierType.QuickReference,
-                };
-            }
+                Name = "Random",
+                Type = TransmogrifierType.QuickReference,
+            };
         }
     }
 
@@ -143,99 +150,78 @@ public class EncountersTransmogrifierView : ComponentBase
     /// </summary>
     private void ObjectiveChangedHandler()
     {
-        if (!_selectedObjective1.Equals("Random"))
+        Settings.TransmogrifiedObjective1 = _selectedObjective1.Equals("Random") ? null : _objective1List.Where(s => s.Name.Equals(_selectedObjective1)).FirstOrDefault();
+        if (Settings.TransmogrifiedObjective1 == null)
         {
-            Settings.TransmogrifiedObjective1 = _objective1List.Where(s => s.Name.Equals(_selectedObjective1)).FirstOrDefault();
-            if (Settings.TransmogrifiedObjective1 == null)
+            Settings.TransmogrifiedObjective1 = new TransmogrifierItem
             {
-                Settings.TransmogrifiedObjective1 = new TransmogrifierItem
-                {
-                    Name = "Random",
-                    Type = TransmogrifierType.QuickReference,
-                };
-            }
+                Name = "Random",
+                Type = TransmogrifierType.QuickReference,
+            };
         }
 
-        if (!_selectedObjective2.Equals("Random"))
+        Settings.TransmogrifiedObjective2 = _selectedObjective2.Equals("Random") ? null : _objective2List.Where(s => s.Name.Equals(_selectedObjective2)).FirstOrDefault();
+        if (Settings.TransmogrifiedObjective2 == null)
         {
-            Settings.TransmogrifiedObjective2 = _objective2List.Where(s => s.Name.Equals(_selectedObjective2)).FirstOrDefault();
-            if (Settings.TransmogrifiedObjective2 == null)
+            Settings.TransmogrifiedObjective2 = new TransmogrifierItem
             {
-                Settings.TransmogrifiedObjective2 = new TransmogrifierItem
-                {
-                    Name = "Random",
-                    Type = TransmogrifierType.QuickReference,
-                };
-            }
+                Name = "Random",
+                Type = TransmogrifierType.QuickReference,
+            };
         }
 
-        if (!_selectedObjective3.Equals("Random"))
+        Settings.TransmogrifiedObjective3 = _selectedObjective3.Equals("Random") ? null : _objective3List.Where(s => s.Name.Equals(_selectedObjective3)).FirstOrDefault();
+        if (Settings.TransmogrifiedObjective3 == null)
         {
-            Settings.TransmogrifiedObjective3 = _objective3List.Where(s => s.Name.Equals(_selectedObjective3)).FirstOrDefault();
-            if (Settings.TransmogrifiedObjective3 == null)
+            Settings.TransmogrifiedObjective3 = new TransmogrifierItem
             {
-                Settings.TransmogrifiedObjective3 = new TransmogrifierItem
-                {
-                    Name = "Random",
-                    Type = TransmogrifierType.QuickReference,
-                };
-            }
+                Name = "Random",
+                Type = TransmogrifierType.QuickReference,
+            };
         }
     }
 
     /// <summary>
     /// All four character selectors share one list, so nothing here prevents picking the same
-    /// character twice; each non-Random slot is rewritten on any change.
+    /// character twice; each slot is rewritten on any change.
     /// </summary>
     private void CharacterChangedHandler()
     {
-        if (!_selectedCharacter1.Equals("Random"))
+        Settings.TransmogrifiedCrew1 = _selectedCharacter1.Equals("Random") ? null : _characterList.Where(s => s.Name.Equals(_selectedCharacter1)).FirstOrDefault();
+        if (Settings.TransmogrifiedCrew1 == null)
         {
-            Settings.TransmogrifiedCrew1 = _characterList.Where(s => s.Name.Equals(_selectedCharacter1)).FirstOrDefault();
-            if (Settings.TransmogrifiedCrew1 == null)
+            Settings.TransmogrifiedCrew1 = new TransmogrifierItem
             {
-                Settings.TransmogrifiedCrew1 = new TransmogrifierItem
-                {
-                    Name = "Random",
-                    Type = TransmogrifierType.QuickReference,
-                };
-            }
+                Name = "Random",
+                Type = TransmogrifierType.QuickReference,
+            };
         }
-        if (!_selectedCharacter2.Equals("Random"))
+        Settings.TransmogrifiedCrew2 = _selectedCharacter2.Equals("Random") ? null : _characterList.Where(s => s.Name.Equals(_selectedCharacter2)).FirstOrDefault();
+        if (Settings.TransmogrifiedCrew2 == null)
         {
-            Settings.TransmogrifiedCrew2 = _characterList.Where(s => s.Name.Equals(_selectedCharacter2)).FirstOrDefault();
-            if (Settings.TransmogrifiedCrew2 == null)
+            Settings.TransmogrifiedCrew2 = new TransmogrifierItem
             {
-                Settings.TransmogrifiedCrew2 = new TransmogrifierItem
-                {
-                    Name = "Random",
-                    Type = TransmogrifierType.QuickReference,
-                };
-            }
+                Name = "Random",
+                Type = TransmogrifierType.QuickReference,
+            };
         }
-        if (!_selectedCharacter3.Equals("Random"))
+        Settings.TransmogrifiedCrew3 = _selectedCharacter3.Equals("Random") ? null : _characterList.Where(s => s.Name.Equals(_selectedCharacter3)).FirstOrDefault();
+        if (Settings.TransmogrifiedCrew3 == null)
         {
-            Settings.TransmogrifiedCrew3 = _characterList.Where(s => s.Name.Equals(_selectedCharacter3)).FirstOrDefault();
-            if (Settings.TransmogrifiedCrew3 == null)
+            Settings.TransmogrifiedCrew3 = new TransmogrifierItem
             {
-                Settings.TransmogrifiedCrew3 = new TransmogrifierItem
-                {
-                    Name = "Random",
-                    Type = TransmogrifierType.QuickReference,
-                };
-            }
+                Name = "Random",
+                Type = TransmogrifierType.QuickReference,
+            };
         }
-        if (!_selectedCharacter4.Equals("Random"))
+        Settings.TransmogrifiedCrew4 = _selectedCharacter4.Equals("Random") ? null : _characterList.Where(s => s.Name.Equals(_selectedCharacter4)).FirstOrDefault();
+        if (Settings.TransmogrifiedCrew4 == null)
         {
-            Settings.TransmogrifiedCrew4 = _characterList.Where(s => s.Name.Equals(_selectedCharacter4)).FirstOrDefault();
-            if (Settings.TransmogrifiedCrew4 == null)
+            Settings.TransmogrifiedCrew4 = new TransmogrifierItem
             {
-                Settings.TransmogrifiedCrew4 = new TransmogrifierItem
-                {
-                    Name = "Random",
-                    Type = TransmogrifierType.QuickReference,
-                };
-            }
+                Name = "Random",
+                Type = TransmogrifierType.QuickReference,
+            };
         }
     }
 }

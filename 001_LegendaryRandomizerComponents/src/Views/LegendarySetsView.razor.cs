@@ -140,11 +140,10 @@ namespace LegendaryRandomizer.Components.Views
             else
             {
                 var toAdd = _legendarySets.Select(s => s.Name).ToList();
-                SetsOff.AddRange(toAdd);
-                // Distinct keeps each name only once when a set was already off. For example,
-                // ["A","B"] plus ["B","C"] gives ["A","B","C"]. This also assigns a new list to
-                // SetsOff.
-                SetsOff = SetsOff.Distinct().ToList();
+                // Only the names not yet off are added, so each name stays once and the caller's
+                // list stays the one edited. For example, ["A","B"] plus ["B","C"] gives
+                // ["A","B","C"].
+                SetsOff.AddRange(toAdd.Except(SetsOff).ToList());
             }
             _legendaryToggle = !_legendaryToggle;
             // StateHasChanged asks for a re-render so the icon and the switches show the new
@@ -161,8 +160,7 @@ namespace LegendaryRandomizer.Components.Views
             else
             {
                 var toAdd = _villainSets.Select(s => s.Name).ToList();
-                SetsOff.AddRange(toAdd);
-                SetsOff = SetsOff.Distinct().ToList();
+                SetsOff.AddRange(toAdd.Except(SetsOff).ToList());
             }
             _villainToggle = !_villainToggle;
             StateHasChanged();
@@ -177,8 +175,7 @@ namespace LegendaryRandomizer.Components.Views
             else
             {
                 var toAdd = _otherSets.Select(s => s.Name).ToList();
-                SetsOff.AddRange(toAdd);
-                SetsOff = SetsOff.Distinct().ToList();
+                SetsOff.AddRange(toAdd.Except(SetsOff).ToList());
             }
             _otherToggle = !_otherToggle;
             StateHasChanged();
@@ -193,8 +190,7 @@ namespace LegendaryRandomizer.Components.Views
             else
             {
                 var toAdd = _customSets.Select(s => s.Name).ToList();
-                SetsOff.AddRange(toAdd);
-                SetsOff = SetsOff.Distinct().ToList();
+                SetsOff.AddRange(toAdd.Except(SetsOff).ToList());
             }
             _customToggle = !_customToggle;
             StateHasChanged();

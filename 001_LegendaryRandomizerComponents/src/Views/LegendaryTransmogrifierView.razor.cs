@@ -20,8 +20,8 @@ namespace LegendaryRandomizer.Components.Views
         #region Lists
         private List<TransmogrifierItem> _henchmenList = new();
         /// <summary>
-        /// "Random" is the marker value for an unfixed slot. The handlers compare against this
-        /// exact, case-sensitive string, so these defaults and that check must stay the same.
+        /// "Random" is the marker value for an unfixed slot. The handlers store it as a fresh
+        /// Random item, as they do any name that their list does not hold.
         /// </summary>
         private string _selectedHenchmen1 = "Random";
         private string _selectedHenchmen2 = "Random";
@@ -181,71 +181,52 @@ namespace LegendaryRandomizer.Components.Views
         private void AllyChangedHandler()
         {
             // Every ally selector shares this one handler, so all three slots are re-read on any
-            // change, not only the slot that fired; a slot whose value is "Random" leaves its
-            // setting as it was.
-            if (!_selectedAlly1.Equals("Random"))
+            // change, not only the slot that fired. A slot set back to "Random" gets a fresh
+            // Random item of its own, as the stored settings cannot share one item between slots.
+            // The dropdown's ValueField is Name, so the selected string is matched back to the
+            // item by Name, and the whole item, with its Type, is stored in the settings. If
+            // several items share a Name, the first one in list order wins.
+            Settings.TransmogrifiedMastermindDeck1 = _selectedAlly1.Equals("Random") ? null : _heroList.Where(s => s.Name.Equals(_selectedAlly1)).FirstOrDefault();
+            // No match, for example when a saved name is no longer in the user's list, falls
+            // back to a fresh Random item, so the setting is never left null.
+            if (Settings.TransmogrifiedMastermindDeck1 == null)
             {
-                // The dropdown's ValueField is Name, so the selected string is matched back to the
-                // item by Name, and the whole item, with its Type, is stored in the settings. If
-                // several items share a Name, the first one in list order wins.
-                Settings.TransmogrifiedMastermindDeck1 = _heroList.Where(s => s.Name.Equals(_selectedAlly1)).FirstOrDefault();
-                // No match, for example when a saved name is no longer in the user's list, falls
-                // back to a fresh Random item, so the setting is never left null.
-                if (Settings.TransmogrifiedMastermindDeck1 == null)
-                {
-                    Settings.TransmogrifiedMastermindDeck1 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
-                }
+                Settings.TransmogrifiedMastermindDeck1 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
             }
 
-            if (!_selectedAlly2.Equals("Random"))
+            Settings.TransmogrifiedMastermindDeck2 = _selectedAlly2.Equals("Random") ? null : _heroList.Where(s => s.Name.Equals(_selectedAlly2)).FirstOrDefault();
+            if (Settings.TransmogrifiedMastermindDeck2 == null)
             {
-                Settings.TransmogrifiedMastermindDeck2 = _heroList.Where(s => s.Name.Equals(_selectedAlly2)).FirstOrDefault();
-                if (Settings.TransmogrifiedMastermindDeck2 == null)
-                {
-                    Settings.TransmogrifiedMastermindDeck2 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
-                }
+                Settings.TransmogrifiedMastermindDeck2 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
             }
 
-            if (!_selectedAlly3.Equals("Random"))
+            Settings.TransmogrifiedMastermindDeck3 = _selectedAlly3.Equals("Random") ? null : _heroList.Where(s => s.Name.Equals(_selectedAlly3)).FirstOrDefault();
+            if (Settings.TransmogrifiedMastermindDeck3 == null)
             {
-                Settings.TransmogrifiedMastermindDeck3 = _heroList.Where(s => s.Name.Equals(_selectedAlly3)).FirstOrDefault();
-                if (Settings.TransmogrifiedMastermindDeck3 == null)
-                {
-                    Settings.TransmogrifiedMastermindDeck3 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
-                }
+                Settings.TransmogrifiedMastermindDeck3 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
             }
         }
         /// <summary>
-        /// Same rule as the ally handler: all three henchmen slots are re-checked on every change,
-        /// and "Random" slots are not written.
+        /// Same rule as the ally handler: all three henchmen slots are re-written on every change.
         /// </summary>
         private void HenchmenChangedHandler()
         {
-            if (!_selectedHenchmen1.Equals("Random"))
+            Settings.TransmogrifiedHenchmen1 = _selectedHenchmen1.Equals("Random") ? null : _henchmenList.Where(s => s.Name.Equals(_selectedHenchmen1)).FirstOrDefault();
+            if (Settings.TransmogrifiedHenchmen1 == null)
             {
-                Settings.TransmogrifiedHenchmen1 = _henchmenList.Where(s => s.Name.Equals(_selectedHenchmen1)).FirstOrDefault();
-                if (Settings.TransmogrifiedHenchmen1 == null)
-                {
-                    Settings.TransmogrifiedHenchmen1 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
-                }
+                Settings.TransmogrifiedHenchmen1 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
             }
 
-            if (!_selectedHenchmen2.Equals("Random"))
+            Settings.TransmogrifiedHenchmen2 = _selectedHenchmen2.Equals("Random") ? null : _henchmenList.Where(s => s.Name.Equals(_selectedHenchmen2)).FirstOrDefault();
+            if (Settings.TransmogrifiedHenchmen2 == null)
             {
-                Settings.TransmogrifiedHenchmen2 = _henchmenList.Where(s => s.Name.Equals(_selectedHenchmen2)).FirstOrDefault();
-                if (Settings.TransmogrifiedHenchmen2 == null)
-                {
-                    Settings.TransmogrifiedHenchmen2 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
-                }
+                Settings.TransmogrifiedHenchmen2 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
             }
 
-            if (!_selectedHenchmen3.Equals("Random"))
+            Settings.TransmogrifiedHenchmen3 = _selectedHenchmen3.Equals("Random") ? null : _henchmenList.Where(s => s.Name.Equals(_selectedHenchmen3)).FirstOrDefault();
+            if (Settings.TransmogrifiedHenchmen3 == null)
             {
-                Settings.TransmogrifiedHenchmen3 = _henchmenList.Where(s => s.Name.Equals(_selectedHenchmen3)).FirstOrDefault();
-                if (Settings.TransmogrifiedHenchmen3 == null)
-                {
-                    Settings.TransmogrifiedHenchmen3 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
-                }
+                Settings.TransmogrifiedHenchmen3 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
             }
         }
         /// <summary>
@@ -254,64 +235,45 @@ namespace LegendaryRandomizer.Components.Views
         /// </summary>
         private void HeroChangedHandler()
         {
-            if (!_selectedHero1.Equals("Random"))
+            Settings.TransmogrifiedHero1 = _selectedHero1.Equals("Random") ? null : _heroList.Where(s => s.Name.Equals(_selectedHero1)).FirstOrDefault();
+            if (Settings.TransmogrifiedHero1 == null)
             {
-                Settings.TransmogrifiedHero1 = _heroList.Where(s => s.Name.Equals(_selectedHero1)).FirstOrDefault();
-                if (Settings.TransmogrifiedHero1 == null)
-                {
-                    Settings.TransmogrifiedHero1 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
-                }
+                Settings.TransmogrifiedHero1 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
             }
             
-            if (!_selectedHero2.Equals("Random"))
+            Settings.TransmogrifiedHero2 = _selectedHero2.Equals("Random") ? null : _heroList.Where(s => s.Name.Equals(_selectedHero2)).FirstOrDefault();
+            if (Settings.TransmogrifiedHero2 == null)
             {
-                Settings.TransmogrifiedHero2 = _heroList.Where(s => s.Name.Equals(_selectedHero2)).FirstOrDefault();
-                if (Settings.TransmogrifiedHero2 == null)
-                {
-                    Settings.TransmogrifiedHero2 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
-                }
+                Settings.TransmogrifiedHero2 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
             }
             
-            if (!_selectedHero3.Equals("Random"))
+            Settings.TransmogrifiedHero3 = _selectedHero3.Equals("Random") ? null : _heroList.Where(s => s.Name.Equals(_selectedHero3)).FirstOrDefault();
+            if (Settings.TransmogrifiedHero3 == null)
             {
-                Settings.TransmogrifiedHero3 = _heroList.Where(s => s.Name.Equals(_selectedHero3)).FirstOrDefault();
-                if (Settings.TransmogrifiedHero3 == null)
-                {
-                    Settings.TransmogrifiedHero3 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
-                }
+                Settings.TransmogrifiedHero3 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
             }
             
-            if (!_selectedHero4.Equals("Random"))
+            Settings.TransmogrifiedHero4 = _selectedHero4.Equals("Random") ? null : _heroList.Where(s => s.Name.Equals(_selectedHero4)).FirstOrDefault();
+            if (Settings.TransmogrifiedHero4 == null)
             {
-                Settings.TransmogrifiedHero4 = _heroList.Where(s => s.Name.Equals(_selectedHero4)).FirstOrDefault();
-                if (Settings.TransmogrifiedHero4 == null)
-                {
-                    Settings.TransmogrifiedHero4 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
-                }
+                Settings.TransmogrifiedHero4 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
             }
 
-            if (!_selectedHero5.Equals("Random"))
+            Settings.TransmogrifiedHero5 = _selectedHero5.Equals("Random") ? null : _heroList.Where(s => s.Name.Equals(_selectedHero5)).FirstOrDefault();
+            if (Settings.TransmogrifiedHero5 == null)
             {
-                Settings.TransmogrifiedHero5 = _heroList.Where(s => s.Name.Equals(_selectedHero5)).FirstOrDefault();
-                if (Settings.TransmogrifiedHero5 == null)
-                {
-                    Settings.TransmogrifiedHero5 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
-                }
+                Settings.TransmogrifiedHero5 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
             }
 
-            if (!_selectedHero6.Equals("Random"))
+            Settings.TransmogrifiedHero6 = _selectedHero6.Equals("Random") ? null : _heroList.Where(s => s.Name.Equals(_selectedHero6)).FirstOrDefault();
+            if (Settings.TransmogrifiedHero6 == null)
             {
-                Settings.TransmogrifiedHero6 = _heroList.Where(s => s.Name.Equals(_selectedHero6)).FirstOrDefault();
-                if (Settings.TransmogrifiedHero6 == null)
-                {
-                    Settings.TransmogrifiedHero6 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
-                }
+                Settings.TransmogrifiedHero6 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
             }
         }
         /// <summary>
-        /// Unlike the grouped handlers, there is no "Random" guard here. A "Random" value finds no
-        /// match unless the list holds an item with that Name, and then it falls through to the
-        /// fresh Random item below.
+        /// As in the grouped handlers, a "Random" value finds no match unless the list holds an
+        /// item with that Name, and then it falls through to the fresh Random item below.
         /// </summary>
         private void MastermindChangedHandler()
         {
@@ -338,53 +300,35 @@ namespace LegendaryRandomizer.Components.Views
         /// </summary>
         private void VillainChangedHandler()
         {
-            if (!_selectedVillain1.Equals("Random"))
+            Settings.TransmogrifiedVillain1 = _selectedVillain1.Equals("Random") ? null : _villainList.Where(s => s.Name.Equals(_selectedVillain1)).FirstOrDefault();
+            if (Settings.TransmogrifiedVillain1 == null)
             {
-                Settings.TransmogrifiedVillain1 = _villainList.Where(s => s.Name.Equals(_selectedVillain1)).FirstOrDefault();
-                if (Settings.TransmogrifiedVillain1 == null)
-                {
-                    Settings.TransmogrifiedVillain1 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
-                }
+                Settings.TransmogrifiedVillain1 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
             }
-            if (!_selectedVillain2.Equals("Random"))
+            Settings.TransmogrifiedVillain2 = _selectedVillain2.Equals("Random") ? null : _villainList.Where(s => s.Name.Equals(_selectedVillain2)).FirstOrDefault();
+            if (Settings.TransmogrifiedVillain2 == null)
             {
-                Settings.TransmogrifiedVillain2 = _villainList.Where(s => s.Name.Equals(_selectedVillain2)).FirstOrDefault();
-                if (Settings.TransmogrifiedVillain2 == null)
-                {
-                    Settings.TransmogrifiedVillain2 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
-                }
+                Settings.TransmogrifiedVillain2 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
             }
-            if (!_selectedVillain3.Equals("Random"))
+            Settings.TransmogrifiedVillain3 = _selectedVillain3.Equals("Random") ? null : _villainList.Where(s => s.Name.Equals(_selectedVillain3)).FirstOrDefault();
+            if (Settings.TransmogrifiedVillain3 == null)
             {
-                Settings.TransmogrifiedVillain3 = _villainList.Where(s => s.Name.Equals(_selectedVillain3)).FirstOrDefault();
-                if (Settings.TransmogrifiedVillain3 == null)
-                {
-                    Settings.TransmogrifiedVillain3 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
-                }
+                Settings.TransmogrifiedVillain3 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
             }
-            if (!_selectedVillain4.Equals("Random"))
+            Settings.TransmogrifiedVillain4 = _selectedVillain4.Equals("Random") ? null : _villainList.Where(s => s.Name.Equals(_selectedVillain4)).FirstOrDefault();
+            if (Settings.TransmogrifiedVillain4 == null)
             {
-                Settings.TransmogrifiedVillain4 = _villainList.Where(s => s.Name.Equals(_selectedVillain4)).FirstOrDefault();
-                if (Settings.TransmogrifiedVillain4 == null)
-                {
-                    Settings.TransmogrifiedVillain4 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
-                }
+                Settings.TransmogrifiedVillain4 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
             }
-            if (!_selectedVillain5.Equals("Random"))
+            Settings.TransmogrifiedVillain5 = _selectedVillain5.Equals("Random") ? null : _villainList.Where(s => s.Name.Equals(_selectedVillain5)).FirstOrDefault();
+            if (Settings.TransmogrifiedVillain5 == null)
             {
-                Settings.TransmogrifiedVillain5 = _villainList.Where(s => s.Name.Equals(_selectedVillain5)).FirstOrDefault();
-                if (Settings.TransmogrifiedVillain5 == null)
-                {
-                    Settings.TransmogrifiedVillain5 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
-                }
+                Settings.TransmogrifiedVillain5 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
             }
-            if (!_selectedVillain6.Equals("Random"))
+            Settings.TransmogrifiedVillain6 = _selectedVillain6.Equals("Random") ? null : _villainList.Where(s => s.Name.Equals(_selectedVillain6)).FirstOrDefault();
+            if (Settings.TransmogrifiedVillain6 == null)
             {
-                Settings.TransmogrifiedVillain6 = _villainList.Where(s => s.Name.Equals(_selectedVillain6)).FirstOrDefault();
-                if (Settings.TransmogrifiedVillain6 == null)
-                {
-                    Settings.TransmogrifiedVillain6 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
-                }
+                Settings.TransmogrifiedVillain6 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
             }
         }
     }

@@ -1970,9 +1970,10 @@ namespace LegendaryRandomizer.Service.Domain
                     if (hero.Type == TransmogrifierType.Named)
                     {
                         // Named heroes are looked up in the full repository, outside owned sets
-                        // and exclusions. They are skipped if already in the hero deck or the ally
+                        // and exclusions, then among the available heroes, which hold the
+                        // crossover crew. They are skipped if already in the hero deck or the ally
                         // deck.
-                        Hero trangmogged = repository.heroes.Where(he => he.Name == hero.Name).FirstOrDefault();
+                        Hero trangmogged = repository.heroes.Where(he => he.Name == hero.Name).FirstOrDefault() ?? gameSettings.AvailableHeroes.Where(he => he.Name == hero.Name).FirstOrDefault();
                         if (trangmogged != null)
                         {
                             if (game.heroDeck.Heroes.Where(hd => hd.Name == trangmogged.Name).FirstOrDefault() == null && game.mastermindDeck.Allies.Where(hd => hd.Name == trangmogged.Name).FirstOrDefault() == null)
