@@ -6,8 +6,8 @@ namespace Rapier.Helpers
     {
         public static string? UserName()
         {
-            // Returns null when no "preferred_username" claim exists.
-            return ClaimsPrincipal.Current!.Claims.FirstOrDefault(c => c.Type == "preferred_username")?.Value;
+            // Returns null when no principal is set or no "preferred_username" claim exists.
+            return ClaimsPrincipal.Current?.Claims.FirstOrDefault(c => c.Type == "preferred_username")?.Value;
         }
     }
 }

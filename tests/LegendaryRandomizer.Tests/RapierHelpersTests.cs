@@ -103,5 +103,8 @@ public class RapierHelpersTests
 
         Thread.CurrentPrincipal = new ClaimsPrincipal(new ClaimsIdentity([new Claim("name", "wanda")]));
         Assert.Null(ClaimsHelpers.UserName());
+
+        Thread.CurrentPrincipal = null;
+        Assert.Null(ClaimsHelpers.UserName());
     }
 }
