@@ -90,6 +90,34 @@ public class SchemeRuleTests
     }
 
     [Fact]
+    public void HouseOfMPutsANamedXMenHeroInAnXMenSlot()
+    {
+        var settings = CatalogueTests.FormSettings(LegendarySet.Core.Name, 2);
+        settings.TransmogrifiedScheme = new TransmogrifierItem { Name = "House Of M", Type = TransmogrifierType.Named };
+        settings.TransmogrifiedHeroes[0] = new TransmogrifierItem { Name = "Bishop", Type = TransmogrifierType.Named };
+        var heroes = new LegendaryGame().SetUp(settings).heroDeck.Heroes;
+
+        Assert.Contains(heroes, h => h.Name == "Bishop");
+        Assert.Equal(4, heroes.Count(h => h.Team == LegendaryTeam.XMen));
+    }
+
+    [Fact]
+    public void TeamVersusTeamWithNoTeamsIsReportedAsAnError()
+    {
+        var game = SetUpWithScheme(LegendarySet.BigTrouble.Name, "Avengers Vs. X-Men", 2);
+
+        Assert.Contains("No Teams Available to Fight!", game.Errors);
+    }
+
+    [Fact]
+    public void MarvelZombiesWithNoLivingDeadGroupDealsAMissingOne()
+    {
+        var game = SetUpWithScheme(LegendarySet.Core.Name, "Marvel Zombies", 2);
+
+        Assert.Contains(game.villainDeck.villains, v => v.Name == "MISSING");
+    }
+
+    [Fact]
     public void CorruptTrueHeroesAddsAHero()
     {
         var game = SetUpWithScheme(LegendarySet.BigTrouble.Name, "Corrupt True Heroes", 3);

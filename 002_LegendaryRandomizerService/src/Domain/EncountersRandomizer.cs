@@ -26,9 +26,9 @@ public class EncountersRandomizer
     public List<Objective> AvailableObjectives3 { get; set; }
 
     /// <summary>
-    /// A single shared generator serves all picks across instances.
+    /// A single shared, thread-safe generator serves all picks across instances.
     /// </summary>
-    private static Random random = new Random();
+    private static Random random = Random.Shared;
 
     public EncountersRandomizer()
     {

@@ -1666,7 +1666,7 @@ namespace LegendaryRandomizer.Service.Domain
             foreach (TransmogrifierItem hero in gameSettings.TransmogrifiedHeroes)
             {
                 List<Hero> teamHeroes = null;
-                if (hero.Type != TransmogrifierType.None)
+                if (hero.Type != TransmogrifierType.None && hero.Type != TransmogrifierType.Named)
                 {
                     if (hero.Type == TransmogrifierType.Set)
                     {
@@ -1779,7 +1779,7 @@ namespace LegendaryRandomizer.Service.Domain
         {
             List<String> vsTeams = gameSettings.AvailableHeroes.Where(n => n.Team != LegendaryTeam.None).Select(t => t.Team.Name).Distinct().ToList();
             int randVs = RapierRandom.Next(vsTeams.Count);
-            String vsTeam1 = vsTeams.ElementAt(randVs);
+            String vsTeam1 = vsTeams.ElementAtOrDefault(randVs);
             if (String.IsNullOrEmpty(vsTeam1))
             {
                 gameSettings.Errors.Add("No Teams Available to Fight!");
@@ -1806,7 +1806,7 @@ namespace LegendaryRandomizer.Service.Domain
                 }
             }
             int randVs2 = RapierRandom.Next(vsTeams.Count);
-            String vsTeam2 = vsTeams.ElementAt(randVs2);
+            String vsTeam2 = vsTeams.ElementAtOrDefault(randVs2);
             if (String.IsNullOrEmpty(vsTeam2))
             {
                 gameSettings.Errors.Add("No Teams Available to Fight!");
@@ -2075,7 +2075,7 @@ namespace LegendaryRandomizer.Service.Domain
                 if (!String.IsNullOrEmpty(game.MasterMind.AlsoLeadsOption1) || !String.IsNullOrEmpty(game.MasterMind.AlsoLeadsOption2))
                 {
                     List<VillainGroup> alsoVillains = gameSettings.AvailableVillains.Where(vg => vg.Name == game.MasterMind.AlsoLeadsOption1 || vg.Name == game.MasterMind.AlsoLeadsOption2).ToList();
-                    if (alsoVillains != null)
+                    if (alsoVillains.Count > 0)
                     {
                         int choseAlsoVillain = RapierRandom.Next(alsoVillains.Count);
                         VillainGroup randomAlsoChosen = alsoVillains.ElementAt(choseAlsoVillain);
@@ -2185,7 +2185,8 @@ namespace LegendaryRandomizer.Service.Domain
             }
             // Exactly one Living Dead group is used. An always-lead Living Dead group is kept and
             // the others are removed. Otherwise a named transmogrify is used, or else a random
-            // one. After that every Living Dead group leaves the pool.
+            // one, or a "MISSING" group when none is in the pool. After that every Living Dead
+            // group leaves the pool.
             if (gameSettings.ExactlyOneLivingDead)
             {
                 List<VillainGroup> deadVillains = gameSettings.AvailableVillains.Where(v => v.RiseOfTheLivingDead).ToList();
@@ -2230,7 +2231,7 @@ namespace LegendaryRandomizer.Service.Domain
                     else
                     {
                         int ran = RapierRandom.Next(deadVillains.Count());
-                        VillainGroup deadChosen = deadVillains.ElementAt(ran);
+                        VillainGroup deadChosen = deadVillains.ElementAtOrDefault(ran) ?? new VillainGroup() { Name = "MISSING", Villain = true, Expansion = LegendarySet.Core };
                         AddVillian(deadChosen);
                         gameSettings.AvailableVillains.RemoveAll(v => v.RiseOfTheLivingDead);
                     }

@@ -93,9 +93,13 @@ namespace LegendaryRandomizer.Service.Data.Repositories
 
         public async Task<bool> Delete(long id, string userName)
         {
+            if (string.IsNullOrEmpty(userName))
+            {
+                userName = LegendaryConstants.NoUsername;
+            }
+
             var result = false;
-            // This read is tracked because Remove needs a tracked instance. No empty-name fallback
-            // is applied here, unlike the reads.
+            // This read is tracked because Remove needs a tracked instance.
             var d = await _dbSet.Where(h => h.UserName == userName && h.Id == id).FirstOrDefaultAsync();
 
             if (d != null)

@@ -64,9 +64,13 @@ namespace LegendaryRandomizer.Service.Data.Repositories
 
         public async Task<bool> Delete(long id, string userName)
         {
+            if (string.IsNullOrEmpty(userName))
+            {
+                userName = LegendaryConstants.NoUsername;
+            }
+
             var result = false;
-            // Tracked read so Remove works. A null or empty name is not replaced by the fallback
-            // here.
+            // Tracked read so Remove works.
             var d = await _dbSet.Where(h => h.UserName == userName && h.Id == id).FirstOrDefaultAsync();
 
             if (d != null)

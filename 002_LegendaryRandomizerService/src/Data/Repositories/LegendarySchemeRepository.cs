@@ -63,8 +63,13 @@ namespace LegendaryRandomizer.Service.Data.Repositories
 
         public async Task<bool> Delete(long id, string userName)
         {
+            if (string.IsNullOrEmpty(userName))
+            {
+                userName = LegendaryConstants.NoUsername;
+            }
+
             var result = false;
-            // Tracked lookup needed for Remove. The empty-name fallback is not applied.
+            // Tracked lookup needed for Remove.
             var d = await _dbSet.Where(h => h.UserName == userName && h.Id == id).FirstOrDefaultAsync();
 
             if (d != null)

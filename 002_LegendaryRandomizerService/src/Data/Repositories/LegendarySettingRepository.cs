@@ -63,8 +63,13 @@ namespace LegendaryRandomizer.Service.Data.Repositories
         
         public async Task<bool> Delete(string userName)
         {
+            if (string.IsNullOrEmpty(userName))
+            {
+                userName = LegendaryConstants.NoUsername;
+            }
+
             var result = false;
-            // Removes only the first row that matches the name. No fallback name is applied.
+            // Removes only the first row that matches the name.
             var d = await _dbSet.Where(s => s.UserName == userName).FirstOrDefaultAsync();
 
             if (d != null)
