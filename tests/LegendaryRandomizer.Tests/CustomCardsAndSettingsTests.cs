@@ -77,6 +77,24 @@ public class CustomCardsAndSettingsTests
     }
 
     [Fact]
+    public async Task OnANarrowScreenAHerosTeamShowsUnderItsName()
+    {
+        using var ctx = new HostContext();
+        using (var db = ctx.Database)
+        {
+            db.Heroes.Add(new LegendaryHero { UserName = "Local Unknown User", Name = "Narrow Hero", Team = LegendaryTeam.XMen });
+            db.SaveChanges();
+        }
+        var page = RenderInRoot<Custom>(ctx);
+        page.WaitForAssertion(() => Assert.Contains("Narrow Hero", page.FindAll(".k-grid")[0].TextContent));
+
+        var query = page.FindComponents<TelerikMediaQuery>().First(q => q.Instance.Media == "(max-width: 600px)");
+        await query.Instance.OnMediaChanged(true);
+
+        page.WaitForAssertion(() => Assert.Equal("X-Men", page.FindAll(".k-grid")[0].QuerySelector("tbody td .text-xs").TextContent));
+    }
+
+    [Fact]
     public void SettingsAreStoredAndShownOnTheGamePages()
     {
         using var ctx = new HostContext();

@@ -155,10 +155,10 @@ public class TmButton : ComponentBase
         }
     }
 
-    protected void OnClickHandler(MouseEventArgs ev)
+    protected async Task OnClickHandler(MouseEventArgs ev)
     {
         // Do we have an EventCallback?
-        OnClick.InvokeAsync(ev);
+        await OnClick.InvokeAsync(ev);
 
         // Do we have a Command?
         if (Command?.CanExecute(CommandParameter) ?? false)

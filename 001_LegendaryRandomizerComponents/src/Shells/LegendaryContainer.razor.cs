@@ -121,11 +121,11 @@ public class LegendaryContainer : ComponentBase
     }
 
     /// <summary>
-    /// Unlike HideLeft, this does not request a render, so the change shows up only at this
-    /// component's next render.
+    /// Like HideLeft, this calls StateHasChanged for descendants.
     /// </summary>
     public void HideRight()
     { 
         _leftHidden = false;
+        StateHasChanged();
     }
 }

@@ -207,7 +207,7 @@ public class CustomHeroEditView : ComponentBase
         builder.CloseRegion();
     }
 
-    private async void HandleSubmit()
+    private async Task HandleSubmit()
     {
         // An Id of 0 means the hero has not been stored yet.
         if (_hero.Id == 0)

@@ -102,7 +102,7 @@ public class CustomHeroView : ComponentBase
             {
                 cell.OpenElement(2, "div");
                 cell.AddAttribute(3, "class", "text-xs");
-                cell.AddContent(4, hero.Team);
+                cell.AddContent(4, hero.Team?.Name);
                 cell.CloseElement();
             }
         }));

@@ -229,13 +229,13 @@ namespace LegendaryRandomizer.Components.Views
 
         protected async override Task OnInitializedAsync()
         {
+            // The context is built before the first await so that any render during the awaits
+            // binds the form to an existing EditContext rather than a null one.
+            _editContext = new EditContext(_mastermind);
+
             // Villain groups are loaded for this user, so the list can include that user's own
             // groups. This happens before the card is loaded.
             _villainList = await _legenddaryLists.SelectAllVillainGroups(UserName);
-
-            // The context is built before the repository call so that any render during that await
-            // binds the form to an existing EditContext rather than a null one.
-            _editContext = new EditContext(_mastermind);
 
             if (Id > 0)
             {
@@ -262,7 +262,7 @@ namespace LegendaryRandomizer.Components.Views
             await base.OnInitializedAsync();
         }
 
-        private async void HandleSubmit()
+        private async Task HandleSubmit()
         {
             // The choice between Update and Create uses the Id on the entity itself, not the Id
             // parameter. A loaded card keeps its positive Id, and a new one stays at the default.

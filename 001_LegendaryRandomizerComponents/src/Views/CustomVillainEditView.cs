@@ -153,7 +153,7 @@ public class CustomVillainEditView : ComponentBase
         await base.OnInitializedAsync();
     }
     
-    private async void HandleSubmit()
+    private async Task HandleSubmit()
     {
         // Id 0 means the villain has not been stored yet, so it is created; otherwise it is
         // updated.

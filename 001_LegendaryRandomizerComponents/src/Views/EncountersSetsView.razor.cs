@@ -22,8 +22,8 @@ public class EncountersSetsView : ComponentBase
     private List<SetSwitch> _legendaryRefs = new();
 
     /// <summary>
-    /// Set-only: each reference capture on a render appends, so the list grows by one per switch
-    /// per render and is never cleared.
+    /// Set-only: each switch's reference is captured once, when the switch is first created, and
+    /// appended here.
     /// </summary>
     public SetSwitch LegendaryRef
     {
