@@ -57,169 +57,169 @@ public class LegendaryContext : DbContext
         // The numbered navigations (Deck1 to Deck3, Hero1 to Hero6, and so on) each map to their
         // own column. The number of slots is fixed by the entity's properties, not by data.
         modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedMastermindDeck1, ownedNavigationBuilder =>
+            .OwnsOne(setting => setting.TransmogrifiedMastermindDeck1, ownedNavigationBuilder =>
             {
                 ownedNavigationBuilder.ToJson();
             });
         modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedMastermindDeck2, ownedNavigationBuilder =>
+            .OwnsOne(setting => setting.TransmogrifiedMastermindDeck2, ownedNavigationBuilder =>
             {
                 ownedNavigationBuilder.ToJson();
             });
         modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedMastermindDeck3, ownedNavigationBuilder =>
-            {
-                ownedNavigationBuilder.ToJson();
-            });
-
-        modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedHero1, ownedNavigationBuilder =>
-            {
-                ownedNavigationBuilder.ToJson();
-            });
-        modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedHero2, ownedNavigationBuilder =>
-            {
-                ownedNavigationBuilder.ToJson();
-            });
-        modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedHero3, ownedNavigationBuilder =>
-            {
-                ownedNavigationBuilder.ToJson();
-            });
-        modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedHero4, ownedNavigationBuilder =>
-            {
-                ownedNavigationBuilder.ToJson();
-            });
-        modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedHero5, ownedNavigationBuilder =>
-            {
-                ownedNavigationBuilder.ToJson();
-            });
-        modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedHero6, ownedNavigationBuilder =>
+            .OwnsOne(setting => setting.TransmogrifiedMastermindDeck3, ownedNavigationBuilder =>
             {
                 ownedNavigationBuilder.ToJson();
             });
 
         modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedPlot, ownedNavigationBuilder =>
+            .OwnsOne(setting => setting.TransmogrifiedHero1, ownedNavigationBuilder =>
+            {
+                ownedNavigationBuilder.ToJson();
+            });
+        modelBuilder.Entity<LegendarySetting>()
+            .OwnsOne(setting => setting.TransmogrifiedHero2, ownedNavigationBuilder =>
+            {
+                ownedNavigationBuilder.ToJson();
+            });
+        modelBuilder.Entity<LegendarySetting>()
+            .OwnsOne(setting => setting.TransmogrifiedHero3, ownedNavigationBuilder =>
+            {
+                ownedNavigationBuilder.ToJson();
+            });
+        modelBuilder.Entity<LegendarySetting>()
+            .OwnsOne(setting => setting.TransmogrifiedHero4, ownedNavigationBuilder =>
+            {
+                ownedNavigationBuilder.ToJson();
+            });
+        modelBuilder.Entity<LegendarySetting>()
+            .OwnsOne(setting => setting.TransmogrifiedHero5, ownedNavigationBuilder =>
+            {
+                ownedNavigationBuilder.ToJson();
+            });
+        modelBuilder.Entity<LegendarySetting>()
+            .OwnsOne(setting => setting.TransmogrifiedHero6, ownedNavigationBuilder =>
             {
                 ownedNavigationBuilder.ToJson();
             });
 
         modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedMastermind, ownedNavigationBuilder =>
-            {
-                ownedNavigationBuilder.ToJson();
-            });
-        modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedHenchmen1, ownedNavigationBuilder =>
-            {
-                ownedNavigationBuilder.ToJson();
-            });
-        modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedHenchmen2, ownedNavigationBuilder =>
-            {
-                ownedNavigationBuilder.ToJson();
-            });
-        modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedHenchmen3, ownedNavigationBuilder =>
+            .OwnsOne(setting => setting.TransmogrifiedPlot, ownedNavigationBuilder =>
             {
                 ownedNavigationBuilder.ToJson();
             });
 
         modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedVillain1, ownedNavigationBuilder =>
+            .OwnsOne(setting => setting.TransmogrifiedMastermind, ownedNavigationBuilder =>
             {
                 ownedNavigationBuilder.ToJson();
             });
         modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedVillain2, ownedNavigationBuilder =>
+            .OwnsOne(setting => setting.TransmogrifiedHenchmen1, ownedNavigationBuilder =>
             {
                 ownedNavigationBuilder.ToJson();
             });
         modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedVillain3, ownedNavigationBuilder =>
+            .OwnsOne(setting => setting.TransmogrifiedHenchmen2, ownedNavigationBuilder =>
             {
                 ownedNavigationBuilder.ToJson();
             });
         modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedVillain4, ownedNavigationBuilder =>
-            {
-                ownedNavigationBuilder.ToJson();
-            });
-        modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedVillain5, ownedNavigationBuilder =>
-            {
-                ownedNavigationBuilder.ToJson();
-            });
-        modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedVillain6, ownedNavigationBuilder =>
+            .OwnsOne(setting => setting.TransmogrifiedHenchmen3, ownedNavigationBuilder =>
             {
                 ownedNavigationBuilder.ToJson();
             });
 
         modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedLocation, ownedNavigationBuilder =>
+            .OwnsOne(setting => setting.TransmogrifiedVillain1, ownedNavigationBuilder =>
             {
                 ownedNavigationBuilder.ToJson();
             });
         modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedObjective1, ownedNavigationBuilder =>
+            .OwnsOne(setting => setting.TransmogrifiedVillain2, ownedNavigationBuilder =>
             {
                 ownedNavigationBuilder.ToJson();
             });
         modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedObjective2, ownedNavigationBuilder =>
+            .OwnsOne(setting => setting.TransmogrifiedVillain3, ownedNavigationBuilder =>
             {
                 ownedNavigationBuilder.ToJson();
             });
         modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedObjective3, ownedNavigationBuilder =>
-            {
-                ownedNavigationBuilder.ToJson();
-            });
-
-        modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedCrew1, ownedNavigationBuilder =>
+            .OwnsOne(setting => setting.TransmogrifiedVillain4, ownedNavigationBuilder =>
             {
                 ownedNavigationBuilder.ToJson();
             });
         modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedCrew2, ownedNavigationBuilder =>
+            .OwnsOne(setting => setting.TransmogrifiedVillain5, ownedNavigationBuilder =>
             {
                 ownedNavigationBuilder.ToJson();
             });
         modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedCrew3, ownedNavigationBuilder =>
-            {
-                ownedNavigationBuilder.ToJson();
-            });
-        modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedCrew4, ownedNavigationBuilder =>
+            .OwnsOne(setting => setting.TransmogrifiedVillain6, ownedNavigationBuilder =>
             {
                 ownedNavigationBuilder.ToJson();
             });
 
         modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedPredator1, ownedNavigationBuilder =>
+            .OwnsOne(setting => setting.TransmogrifiedLocation, ownedNavigationBuilder =>
             {
                 ownedNavigationBuilder.ToJson();
             });
         modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedPredator2, ownedNavigationBuilder =>
+            .OwnsOne(setting => setting.TransmogrifiedObjective1, ownedNavigationBuilder =>
             {
                 ownedNavigationBuilder.ToJson();
             });
         modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedPredator3, ownedNavigationBuilder =>
+            .OwnsOne(setting => setting.TransmogrifiedObjective2, ownedNavigationBuilder =>
             {
                 ownedNavigationBuilder.ToJson();
             });
         modelBuilder.Entity<LegendarySetting>()
-            .OwnsOne(hero => hero.TransmogrifiedPredator4, ownedNavigationBuilder =>
+            .OwnsOne(setting => setting.TransmogrifiedObjective3, ownedNavigationBuilder =>
+            {
+                ownedNavigationBuilder.ToJson();
+            });
+
+        modelBuilder.Entity<LegendarySetting>()
+            .OwnsOne(setting => setting.TransmogrifiedCrew1, ownedNavigationBuilder =>
+            {
+                ownedNavigationBuilder.ToJson();
+            });
+        modelBuilder.Entity<LegendarySetting>()
+            .OwnsOne(setting => setting.TransmogrifiedCrew2, ownedNavigationBuilder =>
+            {
+                ownedNavigationBuilder.ToJson();
+            });
+        modelBuilder.Entity<LegendarySetting>()
+            .OwnsOne(setting => setting.TransmogrifiedCrew3, ownedNavigationBuilder =>
+            {
+                ownedNavigationBuilder.ToJson();
+            });
+        modelBuilder.Entity<LegendarySetting>()
+            .OwnsOne(setting => setting.TransmogrifiedCrew4, ownedNavigationBuilder =>
+            {
+                ownedNavigationBuilder.ToJson();
+            });
+
+        modelBuilder.Entity<LegendarySetting>()
+            .OwnsOne(setting => setting.TransmogrifiedPredator1, ownedNavigationBuilder =>
+            {
+                ownedNavigationBuilder.ToJson();
+            });
+        modelBuilder.Entity<LegendarySetting>()
+            .OwnsOne(setting => setting.TransmogrifiedPredator2, ownedNavigationBuilder =>
+            {
+                ownedNavigationBuilder.ToJson();
+            });
+        modelBuilder.Entity<LegendarySetting>()
+            .OwnsOne(setting => setting.TransmogrifiedPredator3, ownedNavigationBuilder =>
+            {
+                ownedNavigationBuilder.ToJson();
+            });
+        modelBuilder.Entity<LegendarySetting>()
+            .OwnsOne(setting => setting.TransmogrifiedPredator4, ownedNavigationBuilder =>
             {
                 ownedNavigationBuilder.ToJson();
             });
