@@ -1,30 +1,27 @@
 using LegendaryRandomizer.Service.Models;
 
-namespace LegendaryRandomizer.Service.Domain
+namespace LegendaryRandomizer.Service.Domain.Schemes
 {
-	namespace Schemes
+	public class SchemeHireSingularityInvestigationsTo : Scheme
 	{
-		public class SchemeHireSingularityInvestigationsTo : Scheme
+		public SchemeHireSingularityInvestigationsTo()
 		{
-			public SchemeHireSingularityInvestigationsTo()
-			{
-				Solo = true;
-				Veiled=true;
-				SchemeName = "Hire Singularity Investigations To...";
-				Expansion = LegendarySet.MessiahComplex;
-			}
+			Solo = true;
+			Veiled=true;
+			SchemeName = "Hire Singularity Investigations To...";
+			Expansion = LegendarySet.MessiahComplex;
+		}
 
-			public override void PlanScheme()
-			{
-				// Nine twists; the scheme name is carried through so the output can still present
-				// it as a veiled scheme.
-				gameSettings.SchemeTwists = 9;
-				// Copies the constructor's Veiled flag so the setup knows this scheme is veiled.
-				gameSettings.VeiledScheme = Veiled;
+		public override void PlanScheme()
+		{
+			// Nine twists; the scheme name is carried through so the output can still present
+			// it as a veiled scheme.
+			gameSettings.SchemeTwists = 9;
+			// Copies the constructor's Veiled flag so the setup knows this scheme is veiled.
+			gameSettings.VeiledScheme = Veiled;
 
-                gameSettings.SchemeName = SchemeName;
-                gameSettings.SchemeExpansion = Expansion;
-			}
+            gameSettings.SchemeName = SchemeName;
+            gameSettings.SchemeExpansion = Expansion;
 		}
 	}
 }
