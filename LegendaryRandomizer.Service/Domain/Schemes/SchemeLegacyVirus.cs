@@ -17,8 +17,8 @@ namespace LegendaryRandomizer.Service.Domain.Schemes
 		{
 			// The wound stack has 6 cards per player, so 3 players gives 18. With 0 players the
 			// note would say 0.
-			int x = gameSettings.NumberPlayers * 6;
-            gameSettings.SpecialSetup.Add("The Wound stack has " + x.ToString() + " cards.");
+			int wounds = gameSettings.NumberPlayers * 6;
+            gameSettings.SpecialSetup.Add("The Wound stack has " + wounds.ToString() + " cards.");
 			gameSettings.SchemeTwists = 8;
 
             gameSettings.SchemeName = SchemeName;

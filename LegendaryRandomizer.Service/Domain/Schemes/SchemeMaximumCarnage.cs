@@ -16,8 +16,8 @@ namespace LegendaryRandomizer.Service.Domain.Schemes
 		{
 			gameSettings.SchemeTwists = 10;
             // The wound stack has 6 per player, so 2 players gives 12.
-            int x = 6 * gameSettings.NumberPlayers;
-			gameSettings.SpecialSetup.Add(x.ToString() + " Wounds in the Wound Stack");
+            int wounds = 6 * gameSettings.NumberPlayers;
+			gameSettings.SpecialSetup.Add(wounds.ToString() + " Wounds in the Wound Stack");
 
             gameSettings.SchemeName = SchemeName;
             gameSettings.SchemeExpansion = Expansion;

@@ -14,8 +14,8 @@ namespace LegendaryRandomizer.Service.Domain.Schemes
 		public override void PlanScheme()
 		{
 			// The wound stack has 6 cards per player, so 4 players gives 24.
-			int x = gameSettings.NumberPlayers * 6;
-			gameSettings.SpecialSetup.Add("The Wound stack has " + x.ToString() + " cards.");
+			int wounds = gameSettings.NumberPlayers * 6;
+			gameSettings.SpecialSetup.Add("The Wound stack has " + wounds.ToString() + " cards.");
 			gameSettings.SchemeTwists = 8;
 
             gameSettings.SchemeName = SchemeName;
