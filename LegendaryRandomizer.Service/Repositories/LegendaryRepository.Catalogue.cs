@@ -1013,7 +1013,7 @@ namespace LegendaryRandomizer.Service.Repositories
 
             //Into The Cosmos
             schemes.Add(new SchemeAnnihilationConquest());
-            schemes.Add(new SchemeConquestOfChampions());
+            schemes.Add(new SchemeContestOfChampions());
             schemes.Add(new SchemeDestroyNovaCorps());
             schemes.Add(new SchemeTurnAdamWarlock());
 

@@ -5,9 +5,9 @@ namespace LegendaryRandomizer.Service.Domain.Schemes
     /// <summary>
     /// Scheme with 11 twists that adds one hero and lays out a Contest Row.
     /// </summary>
-    public class SchemeConquestOfChampions : Scheme
+    public class SchemeContestOfChampions : Scheme
     {
-        public SchemeConquestOfChampions()
+        public SchemeContestOfChampions()
         {
             Solo = true;
             SchemeName = "The Contest Of Champions";
