@@ -17,21 +17,21 @@ public class EncountersGameSettingsModel
     public string SideSetting { get; set; } = "Random";
     public string QueenMotherMode { get; set; } = "Random";
     /// <summary>
-    /// "Random" with type REF is the default for every fixed-pick slot, so an untouched slot leaves
+    /// "Random" with type None is the default for every fixed-pick slot, so an untouched slot leaves
     /// that pick to the generator.
     /// </summary>
-    public TransmogrifierItem TransmogrifiedLocation { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedObjective1 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedObjective2 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedObjective3 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedCrew1 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedCrew2 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedCrew3 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedCrew4 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedPredator1 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedPredator2 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedPredator3 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedPredator4 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
+    public TransmogrifierItem TransmogrifiedLocation { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedObjective1 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedObjective2 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedObjective3 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedCrew1 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedCrew2 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedCrew3 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedCrew4 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedPredator1 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedPredator2 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedPredator3 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedPredator4 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
     public List<string> ExcludedLocations { get; set; } = [];
     public List<string> ExcludedObjectives { get; set; } = [];
     public List<string> ExcludedCrew { get; set; } = [];

@@ -26,33 +26,33 @@ public class LegendaryGameSettingsModel
     public bool IgnoreAlwaysLead { get; set; }
     public bool SmartBoardSelect { get; set; }
     /// <summary>
-    /// Every fixed-pick slot starts as "Random" with type REF, meaning the generator picks freely
+    /// Every fixed-pick slot starts as "Random" with type None, meaning the generator picks freely
     /// unless the user sets it.
     /// </summary>
-    public TransmogrifierItem TransmogrifiedScheme { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedMastermind { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
+    public TransmogrifierItem TransmogrifiedScheme { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedMastermind { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
 
-    public TransmogrifierItem TransmogrifiedVillain1 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedVillain2 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedVillain3 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedVillain4 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedVillain5 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedVillain6 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
+    public TransmogrifierItem TransmogrifiedVillain1 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedVillain2 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedVillain3 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedVillain4 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedVillain5 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedVillain6 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
 
-    public TransmogrifierItem TransmogrifiedHenchmen1 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedHenchmen2 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedHenchmen3 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
+    public TransmogrifierItem TransmogrifiedHenchmen1 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedHenchmen2 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedHenchmen3 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
     
-    public TransmogrifierItem TransmogrifiedHero1 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedHero2 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedHero3 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedHero4 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedHero5 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedHero6 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
+    public TransmogrifierItem TransmogrifiedHero1 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedHero2 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedHero3 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedHero4 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedHero5 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedHero6 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
 
-    public TransmogrifierItem TransmogrifiedMastermindDeck1 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedMastermindDeck2 { get; set; } = new() {Name = "Random", Type= TransmogrifierType.REF };
-    public TransmogrifierItem TransmogrifiedMastermindDeck3 { get; set; } = new() {Name = "Random", Type= TransmogrifierType.REF };
+    public TransmogrifierItem TransmogrifiedMastermindDeck1 { get; set; } = new() {Name = "Random", Type = TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedMastermindDeck2 { get; set; } = new() {Name = "Random", Type= TransmogrifierType.None };
+    public TransmogrifierItem TransmogrifiedMastermindDeck3 { get; set; } = new() {Name = "Random", Type= TransmogrifierType.None };
     /// <summary>
     /// "All" is the default here, and LoadLegendarySetting falls back to it when the saved value is
     /// empty.

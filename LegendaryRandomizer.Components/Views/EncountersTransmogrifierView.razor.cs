@@ -132,14 +132,14 @@ public class EncountersTransmogrifierView : ComponentBase
     private void LocationChangedHandler()
     {
         // Lookup is by Name, an exact, case-sensitive match; when nothing matches, a "Random"
-        // QuickReference item is stored instead of null.
+        // item of type None is stored instead of null.
         Settings.TransmogrifiedLocation = _selectedLocation.Equals("Random") ? null : _locationList.Where(s => s.Name.Equals(_selectedLocation)).FirstOrDefault();
         if (Settings.TransmogrifiedLocation == null)
         {
             Settings.TransmogrifiedLocation = new TransmogrifierItem
             {
                 Name = "Random",
-                Type = TransmogrifierType.QuickReference,
+                Type = TransmogrifierType.None,
             };
         }
     }
@@ -156,7 +156,7 @@ public class EncountersTransmogrifierView : ComponentBase
             Settings.TransmogrifiedObjective1 = new TransmogrifierItem
             {
                 Name = "Random",
-                Type = TransmogrifierType.QuickReference,
+                Type = TransmogrifierType.None,
             };
         }
 
@@ -166,7 +166,7 @@ public class EncountersTransmogrifierView : ComponentBase
             Settings.TransmogrifiedObjective2 = new TransmogrifierItem
             {
                 Name = "Random",
-                Type = TransmogrifierType.QuickReference,
+                Type = TransmogrifierType.None,
             };
         }
 
@@ -176,7 +176,7 @@ public class EncountersTransmogrifierView : ComponentBase
             Settings.TransmogrifiedObjective3 = new TransmogrifierItem
             {
                 Name = "Random",
-                Type = TransmogrifierType.QuickReference,
+                Type = TransmogrifierType.None,
             };
         }
     }
@@ -193,7 +193,7 @@ public class EncountersTransmogrifierView : ComponentBase
             Settings.TransmogrifiedCrew1 = new TransmogrifierItem
             {
                 Name = "Random",
-                Type = TransmogrifierType.QuickReference,
+                Type = TransmogrifierType.None,
             };
         }
         Settings.TransmogrifiedCrew2 = _selectedCharacter2.Equals("Random") ? null : _characterList.Where(s => s.Name.Equals(_selectedCharacter2)).FirstOrDefault();
@@ -202,7 +202,7 @@ public class EncountersTransmogrifierView : ComponentBase
             Settings.TransmogrifiedCrew2 = new TransmogrifierItem
             {
                 Name = "Random",
-                Type = TransmogrifierType.QuickReference,
+                Type = TransmogrifierType.None,
             };
         }
         Settings.TransmogrifiedCrew3 = _selectedCharacter3.Equals("Random") ? null : _characterList.Where(s => s.Name.Equals(_selectedCharacter3)).FirstOrDefault();
@@ -211,7 +211,7 @@ public class EncountersTransmogrifierView : ComponentBase
             Settings.TransmogrifiedCrew3 = new TransmogrifierItem
             {
                 Name = "Random",
-                Type = TransmogrifierType.QuickReference,
+                Type = TransmogrifierType.None,
             };
         }
         Settings.TransmogrifiedCrew4 = _selectedCharacter4.Equals("Random") ? null : _characterList.Where(s => s.Name.Equals(_selectedCharacter4)).FirstOrDefault();
@@ -220,7 +220,7 @@ public class EncountersTransmogrifierView : ComponentBase
             Settings.TransmogrifiedCrew4 = new TransmogrifierItem
             {
                 Name = "Random",
-                Type = TransmogrifierType.QuickReference,
+                Type = TransmogrifierType.None,
             };
         }
     }

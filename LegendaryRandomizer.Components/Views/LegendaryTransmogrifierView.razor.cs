@@ -191,19 +191,19 @@ namespace LegendaryRandomizer.Components.Views
             // back to a fresh Random item, so the setting is never left null.
             if (Settings.TransmogrifiedMastermindDeck1 == null)
             {
-                Settings.TransmogrifiedMastermindDeck1 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedMastermindDeck1 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
 
             Settings.TransmogrifiedMastermindDeck2 = _selectedAlly2.Equals("Random") ? null : _heroList.Where(s => s.Name.Equals(_selectedAlly2)).FirstOrDefault();
             if (Settings.TransmogrifiedMastermindDeck2 == null)
             {
-                Settings.TransmogrifiedMastermindDeck2 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedMastermindDeck2 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
 
             Settings.TransmogrifiedMastermindDeck3 = _selectedAlly3.Equals("Random") ? null : _heroList.Where(s => s.Name.Equals(_selectedAlly3)).FirstOrDefault();
             if (Settings.TransmogrifiedMastermindDeck3 == null)
             {
-                Settings.TransmogrifiedMastermindDeck3 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedMastermindDeck3 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
         }
         /// <summary>
@@ -214,19 +214,19 @@ namespace LegendaryRandomizer.Components.Views
             Settings.TransmogrifiedHenchmen1 = _selectedHenchmen1.Equals("Random") ? null : _henchmenList.Where(s => s.Name.Equals(_selectedHenchmen1)).FirstOrDefault();
             if (Settings.TransmogrifiedHenchmen1 == null)
             {
-                Settings.TransmogrifiedHenchmen1 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedHenchmen1 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
 
             Settings.TransmogrifiedHenchmen2 = _selectedHenchmen2.Equals("Random") ? null : _henchmenList.Where(s => s.Name.Equals(_selectedHenchmen2)).FirstOrDefault();
             if (Settings.TransmogrifiedHenchmen2 == null)
             {
-                Settings.TransmogrifiedHenchmen2 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedHenchmen2 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
 
             Settings.TransmogrifiedHenchmen3 = _selectedHenchmen3.Equals("Random") ? null : _henchmenList.Where(s => s.Name.Equals(_selectedHenchmen3)).FirstOrDefault();
             if (Settings.TransmogrifiedHenchmen3 == null)
             {
-                Settings.TransmogrifiedHenchmen3 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedHenchmen3 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
         }
         /// <summary>
@@ -238,37 +238,37 @@ namespace LegendaryRandomizer.Components.Views
             Settings.TransmogrifiedHero1 = _selectedHero1.Equals("Random") ? null : _heroList.Where(s => s.Name.Equals(_selectedHero1)).FirstOrDefault();
             if (Settings.TransmogrifiedHero1 == null)
             {
-                Settings.TransmogrifiedHero1 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedHero1 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
             
             Settings.TransmogrifiedHero2 = _selectedHero2.Equals("Random") ? null : _heroList.Where(s => s.Name.Equals(_selectedHero2)).FirstOrDefault();
             if (Settings.TransmogrifiedHero2 == null)
             {
-                Settings.TransmogrifiedHero2 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedHero2 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
             
             Settings.TransmogrifiedHero3 = _selectedHero3.Equals("Random") ? null : _heroList.Where(s => s.Name.Equals(_selectedHero3)).FirstOrDefault();
             if (Settings.TransmogrifiedHero3 == null)
             {
-                Settings.TransmogrifiedHero3 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedHero3 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
             
             Settings.TransmogrifiedHero4 = _selectedHero4.Equals("Random") ? null : _heroList.Where(s => s.Name.Equals(_selectedHero4)).FirstOrDefault();
             if (Settings.TransmogrifiedHero4 == null)
             {
-                Settings.TransmogrifiedHero4 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedHero4 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
 
             Settings.TransmogrifiedHero5 = _selectedHero5.Equals("Random") ? null : _heroList.Where(s => s.Name.Equals(_selectedHero5)).FirstOrDefault();
             if (Settings.TransmogrifiedHero5 == null)
             {
-                Settings.TransmogrifiedHero5 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedHero5 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
 
             Settings.TransmogrifiedHero6 = _selectedHero6.Equals("Random") ? null : _heroList.Where(s => s.Name.Equals(_selectedHero6)).FirstOrDefault();
             if (Settings.TransmogrifiedHero6 == null)
             {
-                Settings.TransmogrifiedHero6 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedHero6 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
         }
         /// <summary>
@@ -280,7 +280,7 @@ namespace LegendaryRandomizer.Components.Views
             Settings.TransmogrifiedMastermind = _mastermindList.Where(s => s.Name.Equals(_selectedMastermind)).FirstOrDefault();
             if (Settings.TransmogrifiedMastermind == null)
             {
-                Settings.TransmogrifiedMastermind = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedMastermind = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
         }
         /// <summary>
@@ -292,7 +292,7 @@ namespace LegendaryRandomizer.Components.Views
             Settings.TransmogrifiedScheme = _schemeList.Where(s => s.Name.Equals(_selectedScheme)).FirstOrDefault();
             if (Settings.TransmogrifiedScheme == null)
             {
-                Settings.TransmogrifiedScheme = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedScheme = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
         }
         /// <summary>
@@ -303,32 +303,32 @@ namespace LegendaryRandomizer.Components.Views
             Settings.TransmogrifiedVillain1 = _selectedVillain1.Equals("Random") ? null : _villainList.Where(s => s.Name.Equals(_selectedVillain1)).FirstOrDefault();
             if (Settings.TransmogrifiedVillain1 == null)
             {
-                Settings.TransmogrifiedVillain1 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedVillain1 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
             Settings.TransmogrifiedVillain2 = _selectedVillain2.Equals("Random") ? null : _villainList.Where(s => s.Name.Equals(_selectedVillain2)).FirstOrDefault();
             if (Settings.TransmogrifiedVillain2 == null)
             {
-                Settings.TransmogrifiedVillain2 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedVillain2 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
             Settings.TransmogrifiedVillain3 = _selectedVillain3.Equals("Random") ? null : _villainList.Where(s => s.Name.Equals(_selectedVillain3)).FirstOrDefault();
             if (Settings.TransmogrifiedVillain3 == null)
             {
-                Settings.TransmogrifiedVillain3 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedVillain3 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
             Settings.TransmogrifiedVillain4 = _selectedVillain4.Equals("Random") ? null : _villainList.Where(s => s.Name.Equals(_selectedVillain4)).FirstOrDefault();
             if (Settings.TransmogrifiedVillain4 == null)
             {
-                Settings.TransmogrifiedVillain4 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedVillain4 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
             Settings.TransmogrifiedVillain5 = _selectedVillain5.Equals("Random") ? null : _villainList.Where(s => s.Name.Equals(_selectedVillain5)).FirstOrDefault();
             if (Settings.TransmogrifiedVillain5 == null)
             {
-                Settings.TransmogrifiedVillain5 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedVillain5 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
             Settings.TransmogrifiedVillain6 = _selectedVillain6.Equals("Random") ? null : _villainList.Where(s => s.Name.Equals(_selectedVillain6)).FirstOrDefault();
             if (Settings.TransmogrifiedVillain6 == null)
             {
-                Settings.TransmogrifiedVillain6 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.Random };
+                Settings.TransmogrifiedVillain6 = new TransmogrifierItem() { Name = "Random", Type = TransmogrifierType.None };
             }
         }
     }

@@ -37,10 +37,6 @@ namespace LegendaryRandomizer.Service.Models
         Class,
         Gender,
         Category,
-        Named,
-        // Names the views use for the random (unconstrained) slot; they are None.
-        REF = None,
-        QuickReference = None,
-        Random = None
+        Named
     }
 }
