@@ -151,17 +151,17 @@ public class CustomHeroView : ComponentBase
 
     protected override async Task OnInitializedAsync()
     {
-        await LoadMasterminds();
+        await LoadHeroes();
     }
 
-    private async Task LoadMasterminds()
+    private async Task LoadHeroes()
     {
         _heroes = await _heroRepository.GetByUser(UserName);
     }
 
     private async Task RefreshHandler(GridCommandEventArgs args)
     {
-        await LoadMasterminds();
+        await LoadHeroes();
     }
 
     /// <summary>
@@ -172,7 +172,7 @@ public class CustomHeroView : ComponentBase
     {
         if (changed)
         {
-            await LoadMasterminds();
+            await LoadHeroes();
         }
 
         _editing = false;
@@ -217,7 +217,7 @@ public class CustomHeroView : ComponentBase
             }
 
             // The list reloads even after a failed delete, so the grid matches the repository.
-            await LoadMasterminds();
+            await LoadHeroes();
         }
     }
 }

@@ -145,21 +145,21 @@ this, global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.Cr
 
     protected override async Task OnInitializedAsync()
     {
-        await LoadMasterminds();
+        await LoadVillains();
     }
 
     /// <summary>
-    /// Loads all villains stored for UserName, despite the method's name. Refresh, a saved edit and
-    /// a confirmed delete all come back through here.
+    /// Loads all villains stored for UserName. Refresh, a saved edit and a confirmed delete all come
+    /// back through here.
     /// </summary>
-    private async Task LoadMasterminds()
+    private async Task LoadVillains()
     {
         _villains = await _villainRepository.GetByUser(UserName);
     }
 
     private async Task RefreshHandler(GridCommandEventArgs args)
     {
-        await LoadMasterminds();
+        await LoadVillains();
     }
 
     /// <summary>
@@ -170,7 +170,7 @@ this, global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.Cr
     {
         if (changed)
         {
-            await LoadMasterminds();
+            await LoadVillains();
         }
 
         _editing = false;
@@ -220,7 +220,7 @@ this, global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.Cr
             }
 
             // Reloads after both success and failure, so the grid always matches what is stored.
-            await LoadMasterminds();
+            await LoadVillains();
         }
     }
 
