@@ -19,17 +19,17 @@ public class EncountersSetsView : ComponentBase
 
     private bool _encountersToggle;
 
-    private List<SetSwitch> _legendaryRefs = new();
+    private List<SetSwitch> _encountersRefs = new();
 
     /// <summary>
     /// Set-only: each switch's reference is captured once, when the switch is first created, and
     /// appended here.
     /// </summary>
-    public SetSwitch LegendaryRef
+    public SetSwitch EncountersRef
     {
         set
         {
-            _legendaryRefs.Add(value);
+            _encountersRefs.Add(value);
         }
     }
 
@@ -57,7 +57,7 @@ public class EncountersSetsView : ComponentBase
             builder.AddComponentParameter(14, "Selected", IsSelected(set.Name));
             builder.AddComponentParameter(15, "SelectedChanged",
                 EventCallback.Factory.Create<(string, bool)>(this, args => SetChanged(args.Item1, args.Item2)));
-            builder.AddComponentReferenceCapture(16, value => LegendaryRef = (SetSwitch)value);
+            builder.AddComponentReferenceCapture(16, value => EncountersRef = (SetSwitch)value);
             builder.CloseComponent();
         }
         builder.CloseElement();
