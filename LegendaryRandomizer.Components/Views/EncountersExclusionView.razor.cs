@@ -80,14 +80,14 @@ public class EncountersExclusionView : ComponentBase
     {
         // One variable holds each lookup in turn. This works only because all three calls return
         // the same type, and only the Name values are kept.
-        var s = await _lists.LocationList(false);
-        _locationList = s.Select(s => s.Name).ToList();
-        s = await _lists.ObjectiveList(0, false);
-        _objectiveList = s.Select(s => s.Name).ToList();
+        var items = await _lists.LocationList(false);
+        _locationList = items.Select(s => s.Name).ToList();
+        items = await _lists.ObjectiveList(0, false);
+        _objectiveList = items.Select(s => s.Name).ToList();
         // The crew list is the only lookup filtered by user. Locations and objectives are the same
         // for everyone.
-        s = await _lists.CharacterList(UserName);
-        _crewList = s.Select(s => s.Name).ToList();
+        items = await _lists.CharacterList(UserName);
+        _crewList = items.Select(s => s.Name).ToList();
         await base.OnInitializedAsync();
     }
 }

@@ -72,14 +72,14 @@ public class LegendaryExclusionView : ComponentBase {
    /// </summary>
    protected override async Task OnInitializedAsync() {
       _henchmenList = await _lists.SelectAllHenchmenGroups(UserName);
-      var i = await _lists.SelectAllHeroes(UserName);
-      _heroList = i.Select(s => s.Name).ToList();
+      var items = await _lists.SelectAllHeroes(UserName);
+      _heroList = items.Select(s => s.Name).ToList();
       // Masterminds and schemes are passed false to the same list service as other callers; only
       // Name is kept, so exclusions are by name.
-      i = await _lists.SelectAllMasterMinds(false, UserName);
-      _mastermindList = i.Select(s => s.Name).ToList();
-      i = await _lists.SelectAllSchemes(false, UserName);
-      _schemeList = i.Select(s => s.Name).ToList();
+      items = await _lists.SelectAllMasterMinds(false, UserName);
+      _mastermindList = items.Select(s => s.Name).ToList();
+      items = await _lists.SelectAllSchemes(false, UserName);
+      _schemeList = items.Select(s => s.Name).ToList();
       // Henchmen and villain names arrive already as strings, unlike heroes, masterminds and
       // schemes, which are projected to Name.
       _villainList = await _lists.SelectAllVillainsName(UserName);

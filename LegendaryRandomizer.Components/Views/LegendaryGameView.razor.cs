@@ -154,19 +154,19 @@ namespace LegendaryRandomizer.Components.Views
                 __builder.AddMarkupContent(61, "<p class=\"mt-2\">The Mastermind\'s Allies Are:</p>\r\n        ");
                 __builder.OpenElement(62, "div");
                 __builder.AddAttribute(63, "class", "flex flex-wrap gap-2");
-                foreach (var att in Game.mastermindDeck.Allies)
+                foreach (var ally in Game.mastermindDeck.Allies)
                 {
                     __builder.OpenComponent<global::LegendaryRandomizer.Components.Elements.LegendaryCard>(64);
-                    __builder.AddComponentParameter(65, "Set", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<LegendaryRandomizer.Service.Models.SetDetails>(att.Expansion));
-                    __builder.AddComponentParameter(66, "Name", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(att.Name));
+                    __builder.AddComponentParameter(65, "Set", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<LegendaryRandomizer.Service.Models.SetDetails>(ally.Expansion));
+                    __builder.AddComponentParameter(66, "Name", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(ally.Name));
                     // ToLower uses the current culture. A null Team or IconName throws here and
                     // aborts the whole render.
-                    __builder.AddComponentParameter(67, "Icon", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(att.Team.IconName.ToLower()));
-                    __builder.AddComponentParameter(68, "Covert", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Boolean>(att.CovertHero));
-                    __builder.AddComponentParameter(69, "Instinct", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Boolean>(att.InstinctHero));
-                    __builder.AddComponentParameter(70, "Ranged", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Boolean>(att.RangedHero));
-                    __builder.AddComponentParameter(71, "Strength", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Boolean>(att.StrengthHero));
-                    __builder.AddComponentParameter(72, "Tech", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Boolean>(att.TechHero));
+                    __builder.AddComponentParameter(67, "Icon", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(ally.Team.IconName.ToLower()));
+                    __builder.AddComponentParameter(68, "Covert", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Boolean>(ally.CovertHero));
+                    __builder.AddComponentParameter(69, "Instinct", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Boolean>(ally.InstinctHero));
+                    __builder.AddComponentParameter(70, "Ranged", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Boolean>(ally.RangedHero));
+                    __builder.AddComponentParameter(71, "Strength", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Boolean>(ally.StrengthHero));
+                    __builder.AddComponentParameter(72, "Tech", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.Boolean>(ally.TechHero));
                     __builder.CloseComponent();
                 }
                 __builder.CloseElement();
@@ -268,11 +268,11 @@ namespace LegendaryRandomizer.Components.Views
                 __builder.AddMarkupContent(117, "<p class=\"mt-2 font-bold\">Tyrant Villains</p>\r\n        ");
                 __builder.OpenElement(118, "div");
                 __builder.AddAttribute(119, "class", "flex flex-wrap gap-2");
-                foreach (var masterminds in Game.villainDeck.masterminds)
+                foreach (var mastermind in Game.villainDeck.masterminds)
                 {
                     __builder.OpenComponent<global::LegendaryRandomizer.Components.Elements.LegendaryCard>(120);
-                    __builder.AddComponentParameter(121, "Set", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<LegendaryRandomizer.Service.Models.SetDetails>(masterminds.Expansion));
-                    __builder.AddComponentParameter(122, "Name", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(masterminds.Name));
+                    __builder.AddComponentParameter(121, "Set", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<LegendaryRandomizer.Service.Models.SetDetails>(mastermind.Expansion));
+                    __builder.AddComponentParameter(122, "Name", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<System.String>(mastermind.Name));
                     __builder.CloseComponent();
                 }
                 __builder.CloseElement();
