@@ -79,7 +79,7 @@ public class CustomHeroView : ComponentBase
 
         builder.OpenComponent<GridCommandButton>(5);
         builder.AddAttribute(6, "Command", "AddCommand");
-        builder.AddAttribute(7, "Icon", (object)FontIcon.Plus);
+        builder.AddAttribute(7, "Icon", FontIcon.Plus);
         builder.AddAttribute(8, "OnClick", EventCallback.Factory.Create<GridCommandEventArgs>(this, CreateHandler));
         builder.AddAttribute(9, "ChildContent", (RenderFragment)(child => child.AddContent(0, "Add")));
         builder.CloseComponent();
@@ -131,7 +131,7 @@ public class CustomHeroView : ComponentBase
         {
             cell.OpenComponent<GridCommandButton>(0);
             cell.AddAttribute(1, "Command", "EditCommand");
-            cell.AddAttribute(2, "Icon", (object)FontIcon.Pencil);
+            cell.AddAttribute(2, "Icon", FontIcon.Pencil);
             // Edit and Delete are hidden while a row is in inline edit mode.
             cell.AddAttribute(3, "ShowInEdit", false);
             cell.AddAttribute(4, "OnClick", EventCallback.Factory.Create<GridCommandEventArgs>(this, EditHandler));
@@ -140,7 +140,7 @@ public class CustomHeroView : ComponentBase
 
             cell.OpenComponent<GridCommandButton>(6);
             cell.AddAttribute(7, "Command", "DeleteCommand");
-            cell.AddAttribute(8, "Icon", (object)FontIcon.Trash);
+            cell.AddAttribute(8, "Icon", FontIcon.Trash);
             cell.AddAttribute(9, "ShowInEdit", false);
             cell.AddAttribute(10, "OnClick", EventCallback.Factory.Create<GridCommandEventArgs>(this, DeleteHandler));
             cell.AddAttribute(11, "ChildContent", (RenderFragment)(child => child.AddContent(0, "Delete")));

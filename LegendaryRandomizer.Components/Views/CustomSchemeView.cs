@@ -62,7 +62,7 @@ public class CustomSchemeView : ComponentBase
             toolbar.AddMarkupContent(13, " ");
             toolbar.OpenComponent<GridCommandButton>(14);
             toolbar.AddComponentParameter(15, "Command", "AddCommand");
-            toolbar.AddComponentParameter(16, "Icon", (object)FontIcon.Plus);
+            toolbar.AddComponentParameter(16, "Icon", FontIcon.Plus);
             toolbar.AddComponentParameter(17, "OnClick", EventCallback.Factory.Create<GridCommandEventArgs>(this, CreateHandler));
             toolbar.AddAttribute(18, "ChildContent", (RenderFragment)(content =>
             {
@@ -93,7 +93,7 @@ public class CustomSchemeView : ComponentBase
             {
                 commands.OpenComponent<GridCommandButton>(35);
                 commands.AddComponentParameter(36, "Command", "EditCommand");
-                commands.AddComponentParameter(37, "Icon", (object)FontIcon.Pencil);
+                commands.AddComponentParameter(37, "Icon", FontIcon.Pencil);
                 // Hides the row buttons while that row is in inline edit mode.
                 commands.AddComponentParameter(38, "ShowInEdit", false);
                 commands.AddComponentParameter(39, "OnClick", EventCallback.Factory.Create<GridCommandEventArgs>(this, EditHandler));
@@ -105,7 +105,7 @@ public class CustomSchemeView : ComponentBase
                 commands.AddMarkupContent(42, " ");
                 commands.OpenComponent<GridCommandButton>(43);
                 commands.AddComponentParameter(44, "Command", "DeleteCommand");
-                commands.AddComponentParameter(45, "Icon", (object)FontIcon.Trash);
+                commands.AddComponentParameter(45, "Icon", FontIcon.Trash);
                 commands.AddComponentParameter(46, "ShowInEdit", false);
                 commands.AddComponentParameter(47, "OnClick", EventCallback.Factory.Create<GridCommandEventArgs>(this, DeleteHandler));
                 commands.AddAttribute(48, "ChildContent", (RenderFragment)(content =>
