@@ -626,8 +626,8 @@ namespace LegendaryRandomizer.Service.Domain
             else
             {
                 List<GameBoard> availableBoards = repository.Boards.Where(vg => gameSettings.AvailableSets.Contains(vg.Expansion.Name) || gameSettings.AvailableSets.Contains(vg.Expansion.ControlName) || vg.Expansion.Name == LegendarySet.Core.Name).ToList();
-                int schemeMastermindRand = RapierRandom.Next(availableBoards.Count);
-                game.Board = availableBoards.ElementAt(schemeMastermindRand);
+                int randomBoard = RapierRandom.Next(availableBoards.Count);
+                game.Board = availableBoards.ElementAt(randomBoard);
             }
         }
 
@@ -835,8 +835,8 @@ namespace LegendaryRandomizer.Service.Domain
             }
             else if (gameSettings.AvailableMasterMinds.Count > 0)
             {
-                int schemeMastermindRand = RapierRandom.Next(gameSettings.AvailableMasterMinds.Count);
-                mastermindChosen = gameSettings.AvailableMasterMinds.ElementAt(schemeMastermindRand);
+                int randomMastermind = RapierRandom.Next(gameSettings.AvailableMasterMinds.Count);
+                mastermindChosen = gameSettings.AvailableMasterMinds.ElementAt(randomMastermind);
                 gameSettings.AvailableMasterMinds.Remove(mastermindChosen);
             }
             else
@@ -863,8 +863,8 @@ namespace LegendaryRandomizer.Service.Domain
             MasterMind mastermindChosen;
             if (gameSettings.AvailableMasterMinds.Count > 0)
             {
-                int schemeMastermindRand = RapierRandom.Next(gameSettings.AvailableMasterMinds.Count);
-                mastermindChosen = gameSettings.AvailableMasterMinds.ElementAt(schemeMastermindRand);
+                int randomMastermind = RapierRandom.Next(gameSettings.AvailableMasterMinds.Count);
+                mastermindChosen = gameSettings.AvailableMasterMinds.ElementAt(randomMastermind);
                 gameSettings.AvailableMasterMinds.Remove(mastermindChosen);
             }
             else
@@ -903,8 +903,8 @@ namespace LegendaryRandomizer.Service.Domain
                 }
                 if (gameSettings.AvailableSchemes.Count > 0)
                 {
-                    int schemeMastermindRand = RapierRandom.Next(gameSettings.AvailableSchemes.Count);
-                    scheme = gameSettings.AvailableSchemes.ElementAt(schemeMastermindRand);
+                    int randomScheme = RapierRandom.Next(gameSettings.AvailableSchemes.Count);
+                    scheme = gameSettings.AvailableSchemes.ElementAt(randomScheme);
                 }
                 else
                 {
