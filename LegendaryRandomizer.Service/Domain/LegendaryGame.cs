@@ -434,12 +434,12 @@ namespace LegendaryRandomizer.Service.Domain
                 }
                 if (NamedHulksLeft > 0)
                 {
-                    List<TransmogrifierItem> namedHulkTransmogged2 = new List<TransmogrifierItem>();
+                    List<TransmogrifierItem> randomHulkTransmogged = new List<TransmogrifierItem>();
                     for (int i = 0; i < NamedHulksLeft; i++)
                     {
-                        namedHulkTransmogged2.Add(new TransmogrifierItem { Name = "Named Hulk", Type = TransmogrifierType.Category, Category = TransmogrifierCategories.NamedHulk });
+                        randomHulkTransmogged.Add(new TransmogrifierItem { Name = "Named Hulk", Type = TransmogrifierType.Category, Category = TransmogrifierCategories.NamedHulk });
                     }
-                    HeroListTransmogrification(namedHulkTransmogged2, AddHeroTeam, AddHero);
+                    HeroListTransmogrification(randomHulkTransmogged, AddHeroTeam, AddHero);
                 }
                 gameSettings.AvailableHeroes.RemoveAll(h => h.Name.Contains("Hulk"));
             }
@@ -480,9 +480,9 @@ namespace LegendaryRandomizer.Service.Domain
                     Hero weddingHero = null;
                     if (gameSettings.AvailableHeroes.Count > 0)
                     {
-                        int rand1 = RapierRandom.Next(gameSettings.AvailableHeroes.Count);
+                        int randHero = RapierRandom.Next(gameSettings.AvailableHeroes.Count);
 
-                        weddingHero = gameSettings.AvailableHeroes.ElementAt(rand1);
+                        weddingHero = gameSettings.AvailableHeroes.ElementAt(randHero);
                     }
                     AddWeddingDeck(weddingHero);
                 }
@@ -495,8 +495,8 @@ namespace LegendaryRandomizer.Service.Domain
                 List<Hero> teamHeroes = gameSettings.AvailableHeroes.Select(ht => ht).ToList();
                 if (teamHeroes != null && teamHeroes.Count > 0)
                 {
-                    int randHulk = RapierRandom.Next(teamHeroes.Count);
-                    loyaltyHero = teamHeroes.ElementAt(randHulk);
+                    int randHero = RapierRandom.Next(teamHeroes.Count);
+                    loyaltyHero = teamHeroes.ElementAt(randHero);
                 }
                 AddLoyaltyDeck(loyaltyHero, "Dark Loyalty");
             }
