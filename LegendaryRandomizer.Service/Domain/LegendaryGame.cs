@@ -1121,8 +1121,8 @@ namespace LegendaryRandomizer.Service.Domain
                                 villainChosen.Expansion = LegendarySet.Phase1;
                             }
                             // This guards only against a group already in the henchmen list.
-                            VillainGroup vcex = game.villainDeck.henchmen.Where(vd => vd.Name == villainChosen.Name).FirstOrDefault();
-                            if (vcex == null)
+                            VillainGroup existingHenchmen = game.villainDeck.henchmen.Where(vd => vd.Name == villainChosen.Name).FirstOrDefault();
+                            if (existingHenchmen == null)
                             {
                                 AddVillian(villainChosen);
                             }
@@ -1133,8 +1133,8 @@ namespace LegendaryRandomizer.Service.Domain
                         VillainGroup villainChosen = gameSettings.AvailableVillains.Where(v => v.Name == villainGroup.Name).FirstOrDefault();
                         if (villainChosen != null)
                         {
-                            VillainGroup vcex = game.villainDeck.henchmen.Where(vd => vd.Name == villainChosen.Name).FirstOrDefault();
-                            if (vcex == null)
+                            VillainGroup existingHenchmen = game.villainDeck.henchmen.Where(vd => vd.Name == villainChosen.Name).FirstOrDefault();
+                            if (existingHenchmen == null)
                             {
                                 AddVillian(villainChosen);
                             }
@@ -1192,8 +1192,8 @@ namespace LegendaryRandomizer.Service.Domain
                             {
                                 henchmenChosen.Expansion = LegendarySet.Phase1;
                             }
-                            VillainGroup hcex = game.villainDeck.henchmen.Where(vd => vd.Name == henchmenChosen.Name).FirstOrDefault();
-                            if (hcex == null)
+                            VillainGroup existingHenchmen = game.villainDeck.henchmen.Where(vd => vd.Name == henchmenChosen.Name).FirstOrDefault();
+                            if (existingHenchmen == null)
                             {
                                 AddVillian(henchmenChosen);
                             }
@@ -1204,8 +1204,8 @@ namespace LegendaryRandomizer.Service.Domain
                         VillainGroup henchmenChosen = gameSettings.AvailableVillains.Where(v => v.Name == henchmengroup.Name).FirstOrDefault();
                         if (henchmenChosen != null)
                         {
-                            VillainGroup hcex = game.villainDeck.henchmen.Where(vd => vd.Name == henchmenChosen.Name).FirstOrDefault();
-                            if (hcex == null)
+                            VillainGroup existingHenchmen = game.villainDeck.henchmen.Where(vd => vd.Name == henchmenChosen.Name).FirstOrDefault();
+                            if (existingHenchmen == null)
                             {
                                 AddVillian(henchmenChosen);
                             }
