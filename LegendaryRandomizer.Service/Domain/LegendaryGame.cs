@@ -1223,20 +1223,20 @@ namespace LegendaryRandomizer.Service.Domain
         /// </summary>
         private int ChallengeMode(string mode)
         {
-            int challengeMode = 0;
+            int extraTwists = 0;
             switch (mode)
             {
                 case "Heroic":
-                    challengeMode = 1;
+                    extraTwists = 1;
                     break;
                 case "Champion":
-                    challengeMode = 2;
+                    extraTwists = 2;
                     break;
                 case "Legendary":
-                    challengeMode = 3;
+                    extraTwists = 3;
                     break;
             }
-            return challengeMode;
+            return extraTwists;
         }
 
         /// <summary>
