@@ -2348,17 +2348,17 @@ namespace LegendaryRandomizer.Service.Domain
         }
         public void AddCustomMasterMinds(List<LegendaryMastermind> customMasterMinds)
         {
-            foreach (LegendaryMastermind lh in customMasterMinds)
+            foreach (LegendaryMastermind lm in customMasterMinds)
             {
                 MasterMind m = new MasterMind();
-                m.Name = lh.Name;
-                m.Commander = lh.Commander;
+                m.Name = lm.Name;
+                m.Commander = lm.Commander;
                 m.Expansion = LegendarySet.Custom;
-                m.AlwaysLeads = lh.AlwaysLeads;
-                m.Attack = lh.Attack;
-                m.Bribe = lh.Bribe;
-                m.CosmicThreat = lh.CosmicThreat;
-                m.Special = lh.Special;
+                m.AlwaysLeads = lm.AlwaysLeads;
+                m.Attack = lm.Attack;
+                m.Bribe = lm.Bribe;
+                m.CosmicThreat = lm.CosmicThreat;
+                m.Special = lm.Special;
                 repository.masterMinds.Add(m);
             }
         }
