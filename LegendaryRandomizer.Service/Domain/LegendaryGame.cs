@@ -546,7 +546,7 @@ namespace LegendaryRandomizer.Service.Domain
                     // A copy is counted only when added. A draw that hits a full mastermind makes
                     // the pool smaller but does not use up one of the five entries, so the loop
                     // always ends.
-                    if (game.IdentityDeck.Where(i => i.Name == chosen.Name).Count() < 4)
+                    if (game.IdentityDeck.Where(m => m.Name == chosen.Name).Count() < 4)
                     {
                         game.IdentityDeck.Add(chosen);
                         i--;
