@@ -81,23 +81,23 @@ public class EncountersRandomizer
 
     private void ChooseCharacters()
     {
-        var name1 = Settings.TransmogrifiedCharacter1;
-        var name2 = Settings.TransmogrifiedCharacter2;
-        var name3 = Settings.TransmogrifiedCharacter3;
-        var name4 = Settings.TransmogrifiedCharacter4;
+        var choice1 = Settings.TransmogrifiedCharacter1;
+        var choice2 = Settings.TransmogrifiedCharacter2;
+        var choice3 = Settings.TransmogrifiedCharacter3;
+        var choice4 = Settings.TransmogrifiedCharacter4;
 
         // The Predator side uses its own set of forced choices in place of the character ones.
         if (Settings.PredatorPlayers) {
-            name1 = Settings.TransmogrifiedPredator1;
-            name2 = Settings.TransmogrifiedPredator2;
-            name3 = Settings.TransmogrifiedPredator3;
-            name4 = Settings.TransmogrifiedPredator4;
+            choice1 = Settings.TransmogrifiedPredator1;
+            choice2 = Settings.TransmogrifiedPredator2;
+            choice3 = Settings.TransmogrifiedPredator3;
+            choice4 = Settings.TransmogrifiedPredator4;
         }
 
-        Game.Characters.Add(ChooseCharacterSlot(name1));
-        Game.Characters.Add(ChooseCharacterSlot(name2));
-        Game.Characters.Add(ChooseCharacterSlot(name3));
-        Game.Characters.Add(ChooseCharacterSlot(name4));
+        Game.Characters.Add(ChooseCharacterSlot(choice1));
+        Game.Characters.Add(ChooseCharacterSlot(choice2));
+        Game.Characters.Add(ChooseCharacterSlot(choice3));
+        Game.Characters.Add(ChooseCharacterSlot(choice4));
         if (Game.QueenMotherPlayer)
         {
             // The Queen game adds two more random slots, for six characters in total.
