@@ -23,7 +23,7 @@ public class CustomVillainView : ComponentBase
         // mutating it. DeleteHandler is passed here and also to each row's Delete button.
         __Blazor.LegendaryRandomizer.Components.Views.CustomVillainView.TypeInference.CreateTelerikGrid_0(__builder, 0, 1, _villains, 2, global::Telerik.Blazor.GridEditMode.Inline, 3, global::Telerik.Blazor.GridFilterMode.FilterMenu, 4, global::Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Telerik.Blazor.Components.GridCommandEventArgs>(this, DeleteHandler), 5, true, 6, (Microsoft.AspNetCore.Components.RenderFragment)((__builder2) => {
             __builder2.OpenComponent<global::Telerik.Blazor.Components.GridCommandButton>(7);
-            __builder2.AddComponentParameter(8, "Command", (object)("RefreshCommand"));
+            __builder2.AddComponentParameter(8, "Command", "RefreshCommand");
             __builder2.AddComponentParameter(9, "OnClick", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.EventCallback<global::Telerik.Blazor.Components.GridCommandEventArgs>>(global::Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Telerik.Blazor.Components.GridCommandEventArgs>(this, RefreshHandler)));
             __builder2.AddComponentParameter(10, "Title", "Refresh");
             __builder2.AddAttribute(11, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
@@ -33,7 +33,7 @@ public class CustomVillainView : ComponentBase
             __builder2.CloseComponent();
             __builder2.AddMarkupContent(13, "\r\n        ");
             __builder2.OpenComponent<global::Telerik.Blazor.Components.GridCommandButton>(14);
-            __builder2.AddComponentParameter(15, "Command", (object)("AddCommand"));
+            __builder2.AddComponentParameter(15, "Command", "AddCommand");
             __builder2.AddComponentParameter(16, "Icon", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<object>(FontIcon.Plus));
             __builder2.AddComponentParameter(17, "OnClick", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.EventCallback<global::Telerik.Blazor.Components.GridCommandEventArgs>>(global::Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Telerik.Blazor.Components.GridCommandEventArgs>(this, CreateHandler)));
             __builder2.AddAttribute(18, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
@@ -62,7 +62,7 @@ public class CustomVillainView : ComponentBase
             __builder2.AddComponentParameter(33, "Width", "140px");
             __builder2.AddAttribute(34, "ChildContent", (Microsoft.AspNetCore.Components.RenderFragment<dynamic>)((context) => (__builder3) => {
                 __builder3.OpenComponent<global::Telerik.Blazor.Components.GridCommandButton>(35);
-                __builder3.AddComponentParameter(36, "Command", (object)("EditCommand"));
+                __builder3.AddComponentParameter(36, "Command", "EditCommand");
                 __builder3.AddComponentParameter(37, "Icon", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<object>(FontIcon.Pencil));
                 // With ShowInEdit false, Edit and Delete disappear while a row is in edit mode.
                 __builder3.AddComponentParameter(38, "ShowInEdit", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Boolean>(false));
@@ -74,7 +74,7 @@ public class CustomVillainView : ComponentBase
                 __builder3.CloseComponent();
                 __builder3.AddMarkupContent(42, "\r\n            ");
                 __builder3.OpenComponent<global::Telerik.Blazor.Components.GridCommandButton>(43);
-                __builder3.AddComponentParameter(44, "Command", (object)("DeleteCommand"));
+                __builder3.AddComponentParameter(44, "Command", "DeleteCommand");
                 __builder3.AddComponentParameter(45, "Icon", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<object>(FontIcon.Trash));
                 __builder3.AddComponentParameter(46, "ShowInEdit", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Boolean>(false));
                 __builder3.AddComponentParameter(47, "OnClick", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::Microsoft.AspNetCore.Components.EventCallback<global::Telerik.Blazor.Components.GridCommandEventArgs>>(global::Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::Telerik.Blazor.Components.GridCommandEventArgs>(this, DeleteHandler)));
